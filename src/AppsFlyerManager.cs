@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using FirebaseWithAnalytics;
 using fogs.proto.msg;
-using IxnoTo;
 
 public class AppsFlyerManager : MonoSingleton<AppsFlyerManager>
 {   

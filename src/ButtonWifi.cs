@@ -1,4 +1,3 @@
-using fogs.proto.lang;
 using fogs.proto.msg;
 using UnityEngine;
 

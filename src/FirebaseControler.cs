@@ -1,5 +1,4 @@
 using UnityEngine;
-using FirebaseWithAnalytics;
 using fogs.proto.msg;
 using Firebase.Analytics;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
-using GoogleMobileAds;
 using GoogleMobileAds.Api;
 using fogs.proto.msg;
 using LuaInterface;

@@ -14,16 +14,26 @@ public enum TipsMessage
     VersionUpdateOldLowPhoneVersionError,   //更新失败！您的手机系统版本过低
     NetworkRestricted,          //更新失败！网络受限
     CheckAppResVersionError,  //检测应用程序版本失败
+    NONE,
+    AanalysisStreamAssetsInfoFail,
+    VersionUpdateFree,
+    VersionYYBFailed,
+    NotWifi,
+    DLL_UPDATE,
 }
 public enum UpdateStepType
 {
-    CheckAppDataStep,       //应用程序数据检查
+    CheckAppDataInfo,       //应用程序数据检查
     CheckAppResVersionInfo, //应用程序资源版本
     CheckVersionInfo,   //获取服务器和本地的版本信息进行比较
     ChangeVersionLabel, //更改Logo下面的版本号
     ShowTipsMessage,    //显示提示信息
     CheckNetState,        //检查网络状态
     NetworkRestricted,
+    UpdateVersionFinish,
+    BundleInitError,
+    LoadStartUpScene,
+    DownLoad,
 }
 #pragma warning disable 1591
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Msdk;
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using fogs.proto.msg;
 
