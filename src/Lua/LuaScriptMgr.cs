@@ -73,7 +73,7 @@ public static class LuaTool
     }
 }
 
-/// <summary>A view's Lua script: the file named as the object (lua/&lt;name&gt;) returns its table.</summary>
+/// <summary>A view's Lua script: the file named as the object (lua/&lt;name&gt;) returns its table, which gets the view as gameObject.</summary>
 public class LuaComponent : MonoBehaviour
 {
     public LuaTable table;
@@ -82,5 +82,6 @@ public class LuaComponent : MonoBehaviour
     {
         string script = gameObject.name.Replace("(Clone)", string.Empty);
         table = LuaScriptMgr.Instance.DoFile(script)[0] as LuaTable;
+        table["gameObject"] = gameObject;
     }
 }
