@@ -3,7 +3,7 @@
 // a notice, "mark <index> <value>" an analytics mark, "quit" stops; without input it serves until stopped.
 using System;
 
-public static class Program
+public static class ServerProgram
 {
     static string Setting(string name, string fallback) { return Environment.GetEnvironmentVariable(name) ?? fallback; }
 
