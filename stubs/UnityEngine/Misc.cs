@@ -81,6 +81,7 @@ namespace UnityEngine.SceneManagement
             sceneLoaded?.Invoke(s_active, mode);
         }
         public static AsyncOperation LoadSceneAsync(string sceneName) { LoadScene(sceneName); return new AsyncOperation(); }
+        internal static void Reset() { sceneLoaded = null; s_active = default(Scene); }
     }
 }
 

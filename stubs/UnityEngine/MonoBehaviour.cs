@@ -208,6 +208,7 @@ namespace UnityEngine
             lock (s_destroys) s_destroys.Clear();
             lock (s_mainThread) s_mainThread.Clear();
             Application.Reset();
+            SceneManagement.SceneManager.Reset();
         }
 
         internal static void DestroySceneObjects()
