@@ -194,6 +194,7 @@ namespace Loader
                 var access = cachedBundleDic[bName];
                 assetBundle = access.bundle;
                 access.touchTime = Time.realtimeSinceStartup;
+                cachedBundleDic[bName] = access;
                 EnsureBundleDepency(bName);
             }
             else
