@@ -44,6 +44,8 @@ public class FirstWinEffectLevelInfo
 /// <summary>A model on show; its effects attach to playerModel.</summary>
 public class ModelShowItem : MonoBehaviour
 {
+    public enum CameraAlignmentType { }
+
     public GameObject playerModel;
 }
 

@@ -19,6 +19,32 @@ public class LuaScriptMgr
         Instance = this;
         lua = new NLua.Lua();
         lua.LoadCLRPackage();
+        // A global that is not there yet is bound on first use: LuaBinder registers its wrapper.
+        Func<string, bool> bind = Bind;
+        lua.RegisterFunction("__bind", bind.Target, bind.Method);
+        lua.DoString("local old = getmetatable(_G) setmetatable(_G, { __index = function(t, k) "
+            + "if type(k) == 'string' and __bind(k) then return rawget(t, k) end "
+            + "if old and old.__index then return old.__index(t, k) end end })");
+    }
+
+    bool Bind(string name)
+    {
+        LuaBinder.Bind(L, name);
+        return true;
+    }
+
+    /// <summary>Makes the type reachable from Lua as the global luaName: its static members, and construction by a call.</summary>
+    public static void RegisterLib(IntPtr L, string luaName, Type type)
+    {
+        NLua.Lua lua = Instance.lua;
+        if (lua.State.Handle != L)
+        {
+            throw new ArgumentException("not the game's Lua state", "L");
+        }
+        var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+        object translator = typeof(NLua.Lua).GetProperty("Translator", flags).GetValue(lua);
+        translator.GetType().GetMethod("PushType", flags).Invoke(translator, new object[] { lua.State, type });
+        lua.State.SetGlobal(luaName);
     }
 
     /// <summary>The native state, as the wrappers get it.</summary>

@@ -60,6 +60,7 @@ public static class World
         Loader.CloaderManager.Instance = null;
         VersionUpdateScript.Instance = null;
         LuaScriptMgr.luaBundle = null;
+        LuaBinder.wrapList.Clear();
         LuaHelper.protoBundle = null;
         LuaHelper.GameState = 0;
         ClientConfigCustomizer.configBundle.Clear();

@@ -5,9 +5,14 @@ using System.Linq;
 using UnityEngine;
 
 public class UIAtlas : MonoBehaviour { }
-public class UIRect : MonoBehaviour { }
+public class UIRect : MonoBehaviour
+{
+    public class AnchorPoint { }
+}
 public class UIWidget : UIRect
 {
+    public enum Pivot { }
+
     public Color color { get; set; } = Color.white;
     public float alpha { get; set; } = 1f;
     public int width { get; set; } = 100;
@@ -17,6 +22,8 @@ public class UIWidget : UIRect
 }
 public class UILabel : UIWidget
 {
+    public enum Effect { }
+
     public string text { get; set; } = "";
 }
 public class UISprite : UIWidget
@@ -31,6 +38,8 @@ public class UIProgressBar : UIWidget
 }
 public class UIScrollView : MonoBehaviour
 {
+    public enum DragEffect { }
+
     public int resetCount { get; private set; }
     public void ResetPosition() { resetCount++; }
 }
@@ -39,6 +48,8 @@ public class UIPanel : UIRect { public int depth { get; set; } }
 /// <summary>Lays out the active children in a column, cellHeight apart, in name order when sorted.</summary>
 public class UIGrid : MonoBehaviour
 {
+    public enum Arrangement { }
+
     public float cellHeight = 60f;
     public bool sorted;
     public void Reposition()

@@ -1,0 +1,224 @@
+// Types that the Lua binder wraps and that the game's files here do not declare: each is
+// declared plainly, with no members, since nothing calls any.
+
+public class ActiveCondition { }
+public class ActiveConditionInfo { }
+public class ActiveConfig { }
+public class ActiveConfigDictionary { }
+public class ActiveConfigKeyValuePairWrap { }
+public class ActivityConfigMsgKeyValueWrap { }
+public class ActivityData { }
+public class ActivityScriptConfigMsg { }
+public class AnimationResp { }
+public class AnnouncementItem { }
+public class AsyncItem { }
+public class AttrData { }
+public class AttrNameData { }
+public class AttrNameDataList { }
+public enum AttributeType { }
+public class AudioChannel { }
+public class AudioChannelList { }
+public class AudioManager { }
+public class AwardConfigList { }
+public class BadgeAttrBaseConfig { }
+public class BadgeAttrConfigDictionary { }
+public class BadgeBookList { }
+public class BadgeRecommendBaseConfig { }
+public class BadgeSlotBaseConfig { }
+public class BadgeSlotBaseConfigDictionary { }
+public class BadgeSlotBaseConfigKeyValuePair { }
+public class BadgeSlotList { }
+public class BadgeSystemInfo { }
+public class BaseDataConfig2List { }
+public class Blockable { }
+public class BuyData { }
+public class CDNActiveFileManager { }
+public class ChampionshipsMsg { }
+public class Chapter { }
+public class ChapterConfigDictionary { }
+public class ChapterConfigKeyValuePair { }
+public class ChapterDictionary { }
+public class ChapterKeyValuePair { }
+public class ChatBroadcastList { }
+public class ConditionInfo { }
+public class ConditionInfoList { }
+public class ConditionValidator { }
+public class CorpsIconInfo { }
+public class CorpsIconInfoList { }
+public class DBG_0 { }
+public class DBG_1 { }
+public class DataById { }
+public class DataByIdList { }
+public class DaySignData { }
+public class EnterainmentConfigList { }
+public class EquipInfo { }
+public class EquipInfoList { }
+public class EquipmentSlot { }
+public class EquipmentSlotList { }
+public class EventDelegateList { }
+public class ExerciseInfo { }
+public class ExerciseInfoKeyValuePair { }
+public class ExerciseInfoList { }
+public class ExerciseInfoListDictionary { }
+public class FashionAttr { }
+public class FashionData { }
+public class FashionShopConfigItemDictionary { }
+public class FashionShopConfigItemList { }
+public class FashionSlotProto { }
+public class FashionSlotProtoList { }
+public class FightRoleList { }
+public class FriendInviteConfigDictionary { }
+public class FriendInviteConfigKeyValuePair { }
+public class FriendInviteConfigList { }
+public class GameManager { }
+public enum GameMode { }
+public class GameScene { }
+public class GenerateNewGoodsArgConfigList { }
+public class GoalShowSlotProto { }
+public class GoalShowSlotProtoList { }
+public class Goods { }
+public class GoodsAttrConfigDictionary { }
+public class GoodsAttrConfigKeyValuePair { }
+public class GoodsDictionary { }
+public class GoodsKeyValuePair { }
+public class GoodsList { }
+public class GuideModule { }
+public class GuideStep { }
+public class GuideSystem { }
+public class GuideTip { }
+public class IntList { }
+public class ItemBase { }
+public class KeyValueDataList { }
+public class LadderLevel { }
+public class LadderReward { }
+public class LadderSeason { }
+public class LuaConfigMgr { }
+public class LuaUIManager { }
+public class MailInfoList { }
+public class MapConfig { }
+public class MapGroupData { }
+public class MatchAwardList { }
+public class MatchCustomMsg { }
+public enum MatchMsgAlternativeType { }
+public enum MatchMsgRecvType { }
+public class MediaPlayer { }
+public class ModelsShow { }
+public class MonthSignData { }
+public class MultiAwardList { }
+public class MultiLabel { }
+public class NewComerSignData { }
+public class NewComerSignDataDictionary { }
+public class NewComerSignDataKeyValuePair { }
+public class NewComerTotalData { }
+public class NewComerTotalDataDictionary { }
+public class NewComerTotalDataKeyValuePair { }
+public class NewComerTrialInfo { }
+public class NewRoleManager { }
+public class OperatingActivityConfigMsg { }
+public class OperatingActivityInfoConfigList { }
+public class OperatingActivityInfoList { }
+public class OperatingActivityScriptInfoMsg { }
+public class ParabolaAnimation { }
+public class PlatformLinkData { }
+public class PlatformPrivilegeData { }
+public class PlayerModel { }
+public class PositionTypeUintDictionary { }
+public class PracticePveData { }
+public class PractiseData
+{
+    public enum Type { }
+}
+public class PractiseDataDictionary { }
+public class PractiseDataKeyValuePair { }
+public class PvpRegularInfo { }
+public class QualifyingAwardsData { }
+public class QualifyingAwardsDataList { }
+public class QualifyingConfig { }
+public class QualityAttrCorConfig { }
+public enum RankSubType { }
+public enum RankType { }
+public class Recharge { }
+public class RechargeDictionary { }
+public class RechargeInfo { }
+public class RechargeKeyValuePair { }
+public class RobotPlayerList { }
+public class Role { }
+public class RoleAudioMsg { }
+public class RoleBaseData { }
+public class RoleBaseData2List { }
+public class RoleBaseDataDictionarry { }
+public class RoleBaseDataKeyValuePair { }
+public class RoleGiftConfig { }
+public class RoleInfoList { }
+public class RoleList { }
+public class RoleShape { }
+public class RoleShapeDictionary { }
+public class RoleShapeKeyValuePair { }
+public class RoomMemberInfoList { }
+public class SDKStaticManager { }
+public class SceneData { }
+public class SceneDataList { }
+public class ScrollViewAsyncLoadItem { }
+public class ScrollViewIncLoad { }
+public class Section { }
+public class SectionConfigDictionary { }
+public class SectionDictionary { }
+public class SectionKeyValuePair { }
+public class ShareRes { }
+public class SkillAttr { }
+public class SkillConsumable { }
+public class SkillConsumableList { }
+public enum SkillExType { }
+public class SkillGroupInfo { }
+public class SkillGroupsKeyValuePair { }
+public class SkillLevel { }
+public class SkillLevelDictionary { }
+public class SkillSlotPro { }
+public class SkillSlotProtoList { }
+public enum SkillType { }
+public class StarAttr { }
+public class StarAttrConfig { }
+public class StoreGoodsData { }
+public class StoreGoodsDataList { }
+public class StoreGoodsDataListDictionary { }
+public class StoreGoodsDataListKeyValuePair { }
+public class StoreGoodsInfoList { }
+public class StringList { }
+public class StringUintDictionary { }
+public class StringUintKeyValuePair { }
+public class TalentItem { }
+public class TaskConfigList { }
+public class TaskDataList { }
+public class TeamLevelData { }
+public class TrialData { }
+public class TrialDataList { }
+public class UIDragDropItemEvent { }
+public class UIForm
+{
+    public enum ShowHideDirection { }
+}
+public class UintBooleanKeyValuePair { }
+public class UintBooleanList { }
+public class UintDictionary { }
+public class UintDictionaryDictionary { }
+public class UintDictionaryKeyValuePair { }
+public class UintKeyValuePair { }
+public class UintList { }
+public class UnityTime { }
+public class Util { }
+public class VipData { }
+public enum VipState { }
+public class VoteActivity { }
+public class VoteActivityContent { }
+public class VoteActivityLottery { }
+public class WidgetPlaceholder { }
+
+namespace IM
+{
+    public class Number { }
+}
+
+namespace LuaFramework
+{
+    public class WrapGrid { }
+}

@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class ActiveConfigKeyValuePairWrapWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "ActiveConfigKeyValuePairWrap", typeof(ActiveConfigKeyValuePairWrap));
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class ActivityDataWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "ActivityData", typeof(ActivityData));
+	}
+}

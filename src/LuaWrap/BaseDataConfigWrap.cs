@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class BaseDataConfigWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "BaseDataConfig", typeof(BaseDataConfig));
+	}
+}

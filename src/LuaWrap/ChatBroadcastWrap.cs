@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class ChatBroadcastWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "ChatBroadcast", typeof(ChatBroadcast));
+	}
+}

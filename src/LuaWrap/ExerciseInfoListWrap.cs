@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class ExerciseInfoListWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "ExerciseInfoList", typeof(ExerciseInfoList));
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class FightRoleListWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "FightRoleList", typeof(FightRoleList));
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class FreeLimitTimeConfigWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "FreeLimitTimeConfig", typeof(FreeLimitTimeConfig));
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class FriendInviteConfigListWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "FriendInviteConfigList", typeof(FriendInviteConfigList));
+	}
+}

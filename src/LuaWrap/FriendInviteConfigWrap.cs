@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class FriendInviteConfigWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "FriendInviteConfig", typeof(FriendInviteConfig));
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class LuaUIManagerWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "LuaUIManager", typeof(LuaUIManager));
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class NewComerTrialInfoWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "NewComerTrialInfo", typeof(NewComerTrialInfo));
+	}
+}

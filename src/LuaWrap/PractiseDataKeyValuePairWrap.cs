@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class PractiseDataKeyValuePairWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "PractiseDataKeyValuePair", typeof(PractiseDataKeyValuePair));
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class QualifyingNewerConfigWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "QualifyingNewerConfig", typeof(QualifyingNewerConfig));
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class SkillSlotProWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "SkillSlotPro", typeof(SkillSlotPro));
+	}
+}

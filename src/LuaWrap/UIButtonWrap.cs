@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class UIButtonWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "UIButton", typeof(UIButton));
+	}
+}

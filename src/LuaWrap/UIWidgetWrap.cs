@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class UIWidgetWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "UIWidget", typeof(UIWidget));
+	}
+}

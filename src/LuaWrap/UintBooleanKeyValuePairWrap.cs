@@ -1,0 +1,10 @@
+using System;
+using LuaInterface;
+
+public class UintBooleanKeyValuePairWrap
+{
+	public static void Register(IntPtr L)
+	{
+		LuaScriptMgr.RegisterLib(L, "UintBooleanKeyValuePair", typeof(UintBooleanKeyValuePair));
+	}
+}
