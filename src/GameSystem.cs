@@ -47,6 +47,8 @@ public class GameSystem : MonoBehaviour
 
         mNetworkManager = new NetworkManager();
         mClient = new Client(transform);
+        // Made now, so that it follows the game state from the start.
+        Singleton<AnnouncementManager>.Instance.isShow = false;
 
         LoginManager.Instance.LoginSuccessCallBack = OnSignedIn;
         Singleton<PlatNetwork>.Instance.onLoginPlatSrvSuccess -= OnPlatLogin;

@@ -115,8 +115,8 @@ public class UIAnnoucement : MonoBehaviour
     public bool isRunning;
     public System.Action onFinish;
     UILabel m_label;
-    float m_x;
-    float m_end;
+    float m_start;
+    float m_duration;
 
     public void PlayTween(string text)
     {
@@ -125,8 +125,8 @@ public class UIAnnoucement : MonoBehaviour
             m_label = GetComponent<UILabel>();
         }
         m_label.text = text;
-        m_x = Width / 2;
-        m_end = -Width / 2 - text.Length * 20f;
+        m_start = Time.time;
+        m_duration = (Width + text.Length * 20f) / Speed;
         isRunning = true;
     }
 
@@ -136,9 +136,9 @@ public class UIAnnoucement : MonoBehaviour
         {
             return;
         }
-        m_x -= Speed * Time.deltaTime;
-        m_label.transform.localPosition = new Vector3(m_x, 0, 0);
-        if (m_x <= m_end)
+        float done = (Time.time - m_start) / m_duration;
+        m_label.transform.localPosition = new Vector3(Width / 2 - done * (Width + m_label.text.Length * 20f), 0, 0);
+        if (done >= 1)
         {
             isRunning = false;
             if (onFinish != null)

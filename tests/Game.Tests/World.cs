@@ -61,6 +61,8 @@ public static class World
         VersionUpdateScript.Instance = null;
         LuaScriptMgr.luaBundle = null;
         LuaBinder.wrapList.Clear();
+        foreach (var field in typeof(GoogleMobileAds.Api.RewardBasedVideoAd).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+            if (typeof(Delegate).IsAssignableFrom(field.FieldType)) field.SetValue(GoogleMobileAds.Api.RewardBasedVideoAd.Instance, null);
         LuaHelper.protoBundle = null;
         LuaHelper.GameState = 0;
         ClientConfigCustomizer.configBundle.Clear();
@@ -72,6 +74,29 @@ public static class World
         GameSystemSateManager.ChangeState(GameSystemSateManager.GameSystemSate.GAME_STATE_NONE);
         USSDKConst.userName = USSDKConst.userId = USSDKConst.tokenId = string.Empty;
         UnityEngine.SceneManagement.SceneManager.sceneProvider = Program.LoadSceneRoots;
+    }
+
+    /// <summary>The Startup scene with the plat server stand-in, signed in with Google and logged in to it.</summary>
+    public static PlatServer StartSignedIn()
+    {
+        var plat = new PlatServer(int.Parse(Environment.GetEnvironmentVariable("GAME_PLAT_PORT")));
+        plat.Start();
+        UnityEngine.SceneManagement.SceneManager.LoadScene("Startup");
+        Frames(2);
+        Click("google");
+        RunUntil(() => GameSystemSateManager.CurState == GameSystemSateManager.GameSystemSate.GAME_STATE_HOME);
+        return plat;
+    }
+
+    /// <summary>Collects what is logged while it lives.</summary>
+    public sealed class Log : IDisposable
+    {
+        public readonly System.Collections.Generic.List<string> lines = new System.Collections.Generic.List<string>();
+        readonly Action<string, LogType> m_onLog;
+        public Log() { m_onLog = (text, type) => { lock (lines) lines.Add(text); }; Debug.onLog += m_onLog; }
+        public bool Has(string part) { lock (lines) return lines.Exists(l => l.Contains(part)); }
+        public int Count(string part) { lock (lines) return lines.FindAll(l => l.Contains(part)).Count; }
+        public void Dispose() { Debug.onLog -= m_onLog; }
     }
 
     /// <summary>Runs frames until the condition holds; fails after the time limit.</summary>
