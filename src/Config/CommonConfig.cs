@@ -1,13 +1,13 @@
 using System.Collections.Generic;
 
-/// <summary>The game's key/value settings (CommonConfig: key, value).</summary>
-public class CommonConfig : ConfigBase
+/// <summary>A key/value table (title row: key, value).</summary>
+public abstract class KeyValueConfig : ConfigBase
 {
     readonly Dictionary<string, string> m_values = new Dictionary<string, string>();
 
-    public CommonConfig()
+    protected KeyValueConfig(string file)
     {
-        RegisterFile("CommonConfig", Read);
+        RegisterFile(file, Read);
     }
 
     void Read(string text)
@@ -19,11 +19,24 @@ public class CommonConfig : ConfigBase
         }
     }
 
-    public string GetString(string key)
+    protected bool TryGet(string key, out string value)
     {
         CheckState();
+        return m_values.TryGetValue(key, out value);
+    }
+}
+
+/// <summary>The game's settings (CommonConfig).</summary>
+public class CommonConfig : KeyValueConfig
+{
+    public CommonConfig() : base("CommonConfig")
+    {
+    }
+
+    public string GetString(string key)
+    {
         string value;
-        return m_values.TryGetValue(key, out value) ? value : string.Empty;
+        return TryGet(key, out value) ? value : string.Empty;
     }
 
     public uint GetUInt(string key)
@@ -41,29 +54,16 @@ public class CommonConfig : ConfigBase
     }
 }
 
-/// <summary>The game's fixed strings (ConstString: key, value), behind CommonFunction.GetConstString.</summary>
-public class ConstStringConfig : ConfigBase
+/// <summary>The game's fixed strings (ConstString), behind CommonFunction.GetConstString; a missing key reads as itself.</summary>
+public class ConstStringConfig : KeyValueConfig
 {
-    readonly Dictionary<string, string> m_values = new Dictionary<string, string>();
-
-    public ConstStringConfig()
+    public ConstStringConfig() : base("ConstString")
     {
-        RegisterFile("ConstString", Read);
-    }
-
-    void Read(string text)
-    {
-        m_values.Clear();
-        foreach (var row in ReadTable(text))
-        {
-            m_values[row["key"]] = row["value"];
-        }
     }
 
     public string GetString(string key)
     {
-        CheckState();
         string value;
-        return m_values.TryGetValue(key, out value) ? value : key;
+        return TryGet(key, out value) ? value : key;
     }
 }

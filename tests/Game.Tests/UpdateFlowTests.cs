@@ -16,6 +16,12 @@ public class UpdateFlowTests : IDisposable
 
     public UpdateFlowTests()
     {
+        Again();
+    }
+
+    /// <summary>A fresh engine whose resource list is this test's server.</summary>
+    void Again()
+    {
         World.Reset();
         Environment.SetEnvironmentVariable("GAME_UPDATE_URL", string.Format("http://127.0.0.1:{0}/resourcelist.json", m_port));
     }
@@ -98,16 +104,14 @@ public class UpdateFlowTests : IDisposable
         m_server.Dispose();
 
         // The app (1.0.1) below the lowest version allowed.
-        World.Reset();
-        Environment.SetEnvironmentVariable("GAME_UPDATE_URL", string.Format("http://127.0.0.1:{0}/resourcelist.json", m_port));
+        Again();
         Serve(Zip(), allowLow: "1.0.2");
         Launch();
         World.RunUntil(() => TipShows("VERSION_UPDAGE_FORCE"));
         m_server.Dispose();
 
         // A Version entry that is not five parts.
-        World.Reset();
-        Environment.SetEnvironmentVariable("GAME_UPDATE_URL", string.Format("http://127.0.0.1:{0}/resourcelist.json", m_port));
+        Again();
         Serve(Zip(), ver: "1.0.1.1");
         Launch();
         World.RunUntil(() => TipShows("VERSION_UPDAGE_FAIL_CONF_ERROR"));
@@ -119,8 +123,7 @@ public class UpdateFlowTests : IDisposable
         Launch();
         World.RunUntil(() => TipShows("VERSION_UPDAGE_FAIL_NETWORK_ERROR"));
 
-        World.Reset();
-        Environment.SetEnvironmentVariable("GAME_UPDATE_URL", string.Format("http://127.0.0.1:{0}/resourcelist.json", m_port));
+        Again();
         Environment.SetEnvironmentVariable("GAME_NETWORK", "none");
         Launch();
         World.RunUntil(() => World.Find("Update/PopupNotice") != null);
@@ -168,8 +171,7 @@ public class UpdateFlowTests : IDisposable
         Assert.False(File.Exists(PersistentFile("notes.txt")));
         m_server.Dispose();
 
-        World.Reset();
-        Environment.SetEnvironmentVariable("GAME_UPDATE_URL", string.Format("http://127.0.0.1:{0}/resourcelist.json", m_port));
+        Again();
         Serve(Zip(("../evil.txt", Text("x"))));
         Launch();
         World.RunUntil(() => TipShows("VERSION_UPDAGE_FAILD_EXZIP_ERROR"));
@@ -188,8 +190,7 @@ public class UpdateFlowTests : IDisposable
         Assert.Equal("big", File.ReadAllText(PersistentFile("notes.txt")));
 
         // Cancel on the same tip quits.
-        World.Reset();
-        Environment.SetEnvironmentVariable("GAME_UPDATE_URL", string.Format("http://127.0.0.1:{0}/resourcelist.json", m_port));
+        Again();
         Environment.SetEnvironmentVariable("GAME_NETWORK", "carrier");
         Launch();
         World.RunUntil(() => TipShows("NOTWIFI"));
@@ -209,8 +210,7 @@ public class UpdateFlowTests : IDisposable
         m_server.Dispose();
 
         // The network error's OK checks again.
-        World.Reset();
-        Environment.SetEnvironmentVariable("GAME_UPDATE_URL", string.Format("http://127.0.0.1:{0}/resourcelist.json", m_port));
+        Again();
         Launch();
         World.RunUntil(() => TipShows("VERSION_UPDAGE_FAIL_NETWORK_ERROR"));
         Serve(Zip(), ret: 0);
