@@ -118,7 +118,11 @@ public class PlatServer : IDisposable
     {
         Client[] clients;
         lock (m_clients) clients = m_clients.ToArray();
-        foreach (var client in clients) Send(client, id, message);
+        foreach (var client in clients)
+        {
+            try { Send(client, id, message); }
+            catch (Exception e) when (e is System.IO.IOException || e is ObjectDisposedException) { Console.WriteLine("client gone: " + e.Message); }
+        }
         Console.WriteLine("pushed {0} to {1} client(s)", id, clients.Length);
     }
 

@@ -29,18 +29,30 @@ public class UpdateServer : IDisposable
             HttpListenerContext context;
             try { context = m_listener.GetContext(); }
             catch (Exception) { return; }
-            string path = Path.GetFullPath(Path.Combine(m_root, Uri.UnescapeDataString(context.Request.Url.AbsolutePath).TrimStart('/')));
-            using (var response = context.Response)
+            try
             {
-                if (!path.StartsWith(m_root + Path.DirectorySeparatorChar) || !File.Exists(path))
-                {
-                    response.StatusCode = 404;
-                    continue;
-                }
-                byte[] bytes = File.ReadAllBytes(path);
-                response.ContentLength64 = bytes.Length;
-                response.OutputStream.Write(bytes, 0, bytes.Length);
+                Respond(context);
             }
+            catch (Exception e) when (e is HttpListenerException || e is ObjectDisposedException || e is IOException)
+            {
+                // The client went, or the server was stopped while answering.
+            }
+        }
+    }
+
+    void Respond(HttpListenerContext context)
+    {
+        string path = Path.GetFullPath(Path.Combine(m_root, Uri.UnescapeDataString(context.Request.Url.AbsolutePath).TrimStart('/')));
+        using (var response = context.Response)
+        {
+            if (!path.StartsWith(m_root + Path.DirectorySeparatorChar) || !File.Exists(path))
+            {
+                response.StatusCode = 404;
+                return;
+            }
+            byte[] bytes = File.ReadAllBytes(path);
+            response.ContentLength64 = bytes.Length;
+            response.OutputStream.Write(bytes, 0, bytes.Length);
         }
     }
 
