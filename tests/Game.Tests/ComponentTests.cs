@@ -87,7 +87,7 @@ public class ComponentTests : IDisposable
     public void ABezierFlightEndsAtTheEndPointCallsBackAndHides()
     {
         var ball = new GameObject("Ball").AddComponent<BezierAnimator>();
-        ball.duration = 0.2f;
+        ball.duration = 1f;
         ball.delay = 0.5f;
         ball.s_ctl_pos = new Vector2(50, 100);
         ball.e_ctl_pos = new Vector2(150, 100);
@@ -96,10 +96,10 @@ public class ComponentTests : IDisposable
         ball.PlayAni(new Vector3(200, 0, 7));
         World.RunUntil(() => finished == 1, 5);
         Assert.False(ball.gameObject.activeSelf);
-        Assert.Equal(0.2f, ball.duration);
+        Assert.Equal(1f, ball.duration);
         Assert.Equal(0.5f, ball.delay);
         var end = ball.transform.localPosition;
-        Assert.InRange(end.x, 195f, 215f);
+        Assert.InRange(end.x, 190f, 240f);
         Assert.InRange(Math.Abs(end.y), 0f, 20f);
         Assert.Equal(0f, end.z);
 

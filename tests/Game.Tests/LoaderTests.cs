@@ -118,7 +118,7 @@ public class LoaderTests : IDisposable
     public void DynamicBundlesServeTheirAssetsAndGoAfterIdleSeconds()
     {
         var dynamic = CDynamicLoader.Instance;
-        dynamic.ReleaseInterval = 0.5f;
+        dynamic.ReleaseInterval = 1f;
         Assert.True(dynamic.IsDynamicRes<Texture2D>("DYN/star"));
         Assert.False(dynamic.IsDynamicRes<Texture2D>("dyn/moon"));
         Assert.Equal("star", Loader.LoadAsset<Texture2D>("dyn/star", ResourceTag.PARTICLE).name);
@@ -126,13 +126,13 @@ public class LoaderTests : IDisposable
         Assert.Single(bundles);
 
         // Touching the bundle keeps it: idle time counts from the last access.
-        System.Threading.Thread.Sleep(300);
+        System.Threading.Thread.Sleep(600);
         Field(dynamic, "cachedAssetDic").GetType().GetMethod("Clear").Invoke(Field(dynamic, "cachedAssetDic"), null);
         Loader.LoadAsset<Texture2D>("dyn/star", ResourceTag.PARTICLE);
-        System.Threading.Thread.Sleep(300);
+        System.Threading.Thread.Sleep(600);
         World.Frames(1);
         Assert.Single(bundles);
-        System.Threading.Thread.Sleep(600);
+        System.Threading.Thread.Sleep(1200);
         World.Frames(1);
         Assert.Empty(bundles);
     }
