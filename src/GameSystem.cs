@@ -47,7 +47,7 @@ public class GameSystem : MonoBehaviour
 
         mNetworkManager = new NetworkManager();
         mClient = new Client(transform);
-        // Made now, so that it follows the game state from the start.
+        // Made now (hidden, as it starts), so that it follows the game state from the start.
         Singleton<AnnouncementManager>.Instance.isShow = false;
 
         LoginManager.Instance.LoginSuccessCallBack = OnSignedIn;

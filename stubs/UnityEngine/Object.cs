@@ -36,11 +36,10 @@ namespace UnityEngine
         {
             if (original is GameObject go) return go.Clone(parent);
             if (original is Component c) return c.gameObject.Clone(parent).GetComponent(c.GetType());
-            var copy = (Object)original.MemberwiseCloneObject();
+            var copy = (Object)original.MemberwiseClone();
             copy.name = original.name + "(Clone)";
             return copy;
         }
-        object MemberwiseCloneObject() { var o = (Object)MemberwiseClone(); return o; }
 
         public static void Destroy(Object obj) { Destroy(obj, 0f); }
         public static void Destroy(Object obj, float t)
@@ -218,7 +217,7 @@ namespace UnityEngine
             copy.m_activeSelf = src.m_activeSelf;
             copy.layer = src.layer;
             copy.tag = src.tag;
-            copy.m_transform.m_parentSilently(parent);
+            copy.m_transform.AttachTo(parent);
             copy.m_transform.localPosition = src.m_transform.localPosition;
             copy.m_transform.localRotation = src.m_transform.localRotation;
             copy.m_transform.localScale = src.m_transform.localScale;
@@ -258,7 +257,8 @@ namespace UnityEngine
         public int childCount { get { return m_children.Count; } }
         public Transform GetChild(int index) { return m_children[index]; }
 
-        internal void m_parentSilently(Transform parent)
+        /// <summary>Moves under parent without the activation changes that SetParent brings (building a hierarchy).</summary>
+        internal void AttachTo(Transform parent)
         {
             m_parent?.m_children.Remove(this);
             m_parent = parent;
@@ -270,7 +270,7 @@ namespace UnityEngine
         {
             if (m_parent == parent) return;
             bool wasActive = gameObject.activeInHierarchy;
-            m_parentSilently(parent);
+            AttachTo(parent);
             if (gameObject.activeInHierarchy != wasActive) PlayerLoop.ActiveChanged(gameObject, !wasActive);
         }
 
