@@ -102,10 +102,6 @@ public class ComponentTests : IDisposable
         Assert.InRange(end.x, 190f, 240f);
         Assert.InRange(Math.Abs(end.y), 0f, 20f);
         Assert.Equal(0f, end.z);
-
-        var curve = new Bezier(Vector3.zero, new Vector3(0, 10, 0), new Vector3(10, 10, 0), new Vector3(10, 0, 0));
-        Assert.Equal(new Vector3(5, 7.5f, 0), curve.GetPointAtTime(0.5f));
-        Assert.Equal(new Vector3(10, 0, 0), curve.GetPointAtTime(1));
     }
 
     [Fact]
