@@ -144,4 +144,20 @@ public class LoginTests : IDisposable
         Assert.False(UIManager.Instance.m_uiWait.IsShowing);
         Assert.True(Login.EnableLoginButton);
     }
+
+    [Fact]
+    public void EnablingTheLoginButtonsSkipsDestroyedOnes()
+    {
+        var buttons = (System.Collections.Generic.List<UIButton>)typeof(LoginManager).GetField("LoginButtons", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Login);
+        var gone = new GameObject("gone").AddComponent<UIButton>();
+        var kept = new GameObject("kept").AddComponent<UIButton>();
+        buttons.Add(gone);
+        buttons.Add(kept);
+        UnityEngine.Object.DestroyImmediate(gone.gameObject);
+        Login.EnableLoginButton = false;
+        Assert.False(kept.enabled);
+        Assert.Equal(2, buttons.Count);
+        Login.EnableLoginButton = true;
+        Assert.True(kept.enabled);
+    }
 }

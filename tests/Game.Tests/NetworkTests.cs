@@ -103,7 +103,12 @@ public class NetworkTests : IDisposable
             Assert.Equal(CommonFunction.GetConstString("REACH_MAX"), World.Text("PopupMsg(Clone)/Window/Message"));
             World.Click("PopupMsg(Clone)/Window/ButtonOK");
             World.Frames(1);
-            for (int i = 0; i < 4; i++) reward(2);
+            // An answer for another type than the video played is still granted.
+            using (var log = new World.Log())
+            {
+                for (int i = 0; i < 4; i++) reward(2);
+                Assert.True(log.Has("types different!"));
+            }
             Assert.Equal(CommonFunction.GetConstString("GET_ARRIVE_COUNT"), World.Text("PopupMsg(Clone)/Window/Message"));
         }
     }
