@@ -209,6 +209,8 @@ public class AnnouncementManager : Singleton<AnnouncementManager>
         else
         {
             Debug.LogWarningFormat("content is null or empty!!");
+            Dequeue();
+            AnmtMsgHander();
         }
     }
 

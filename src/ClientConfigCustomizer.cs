@@ -81,6 +81,7 @@ public class ClientConfigCustomizer : ConfigManager.ICustomizer, ConfigBase.ICon
         mgr.RegisterConfig<GoalShowConfig>(EnumConfigGroup.InBg);
         mgr.RegisterConfig<SceneInfoConfig>(EnumConfigGroup.InBg);
         mgr.RegisterConfig<AwardPackDataConfig>(EnumConfigGroup.InBg);
+        mgr.RegisterConfig<FriendInviteAwardsDataConfig>(EnumConfigGroup.InBg);
         mgr.RegisterConfig<BaseDataBuyConfig>(EnumConfigGroup.InBg);
         mgr.RegisterConfig<FunctionConditionConfig>(EnumConfigGroup.InBg);
         mgr.RegisterConfig<GuideConfig>(EnumConfigGroup.InBg);

@@ -37,9 +37,7 @@ public class ConfigTest : MonoBehaviour
 
         if (Input.GetKeyDown(KeyCode.O))
         {
-            // OpenOrCreate writes from the start without truncating, so a shorter dump leaves the
-            // old file's tail in place.
-            FileStream fileStream = new FileStream(Application.persistentDataPath + "/ConfigMemory.txt", FileMode.OpenOrCreate);
+            FileStream fileStream = new FileStream(Application.persistentDataPath + "/ConfigMemory.txt", FileMode.Create);
             StreamWriter sw = new StreamWriter(fileStream);
             Singleton<ConfigManager>.Instance.PrintMemoryUsage(sw);
             sw.Flush();

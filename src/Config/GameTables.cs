@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using fogs.proto.config;
 
 /// <summary>Recharge price and coupons by product id (VipPrivilege: product_id, recharge, coupons).</summary>
 public class VipPrivilegeConfig : ConfigBase
@@ -32,12 +33,6 @@ public class VipPrivilegeConfig : ConfigBase
         KeyValuePair<int, int> product;
         return m_products.TryGetValue(productId, out product) ? product.Value : 0;
     }
-}
-
-public class GoodsAttrConfig
-{
-    public uint id;
-    public string name;
 }
 
 /// <summary>The goods (Goods: id, name).</summary>

@@ -130,13 +130,11 @@ public class NetworkConn
     }
 
     /// <summary>The packs received since the last call.</summary>
-    public List<Pack> TakeReceived()
+    public Pack TakeReceived()
     {
         lock (m_received)
         {
-            var list = new List<Pack>(m_received);
-            m_received.Clear();
-            return list;
+            return m_received.Count > 0 ? m_received.Dequeue() : null;
         }
     }
 
@@ -203,7 +201,9 @@ public class NetworkManager
     /// <summary>Dispatches what the connections received (main thread, once a frame).</summary>
     public void Update()
     {
-        foreach (var pack in m_platConn.TakeReceived())
+        // One pack a frame: a handler that throws loses only its own pack.
+        var pack = m_platConn.TakeReceived();
+        if (pack != null)
         {
             m_platMsgHandler.Dispatch(pack);
         }

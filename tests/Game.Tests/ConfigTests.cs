@@ -56,7 +56,7 @@ public class ConfigTests : IDisposable
     {
         var dump = new StringWriter();
         Configs.PrintMemoryUsage(dump);
-        Assert.Equal(98, dump.ToString().Split('\n', StringSplitOptions.RemoveEmptyEntries).Length);
+        Assert.Equal(99, dump.ToString().Split('\n', StringSplitOptions.RemoveEmptyEntries).Length);
         Assert.True(Config<CommonConfig>().isParsed);
         Assert.True(Config<FirstRechargeDataConfig>().isParsed);
         Assert.False(Config<GoodsComposeNewConfig>().isParsed);
@@ -180,7 +180,8 @@ public class ConfigTests : IDisposable
     [Fact]
     public void FriendInviteAwardsInTextAndXml()
     {
-        var text = Parse<FriendInviteAwardsDataConfig>("FriendInviteAwards", File.ReadAllText(Path.Combine(World.Repo, "Assets/Resources/Config/FriendInviteAwards.txt")));
+        World.RunUntil(() => Config<FriendInviteAwardsDataConfig>().isParsed);
+        var text = Config<FriendInviteAwardsDataConfig>();
         var award = text.GetFriendInviteAwardByID(1);
         Assert.Equal(1u, award.invite_role_count);
         Assert.Equal(new uint[] { 1001, 1002 }, award.invite_awards_type);
@@ -211,6 +212,12 @@ public class ConfigTests : IDisposable
         Assert.Equal(2L, Convert.ToInt64(FirstBoxWinConfig.GetFirstWinEffectConfig(1001, 10)["level"]));
         Assert.Equal(2L, Convert.ToInt64(FirstBoxWinConfig.GetFirstWinEffectConfig(1001, 99)["level"]));
         Assert.Null(FirstBoxWinConfig.GetFirstWinEffectConfig(1001, 100));
+
+        // A goods row is the bound fogs.proto.config type, its fields read from Lua.
+        var goods = LuaScriptMgr.Instance.lua.DoString(@"
+            local goods = GameSystem.Instance.GoodsConfigData:GetgoodsAttrConfig(1001)
+            return goods.name, goods:GetType() == fogs_proto_config_GoodsAttrConfig():GetType()");
+        Assert.Equal(new object[] { "Diamond", true }, goods);
     }
 
     [Fact]
@@ -221,9 +228,12 @@ public class ConfigTests : IDisposable
         Input.Press(KeyCode.M);
         World.RunUntil(() => Config<SceneConfig>().isParsed);
 
+        // The dump is written afresh: an older, longer file leaves no tail.
+        File.WriteAllText(Path.Combine(World.Persistent, "ConfigMemory.txt"), new string('x', 100000));
         Input.Press(KeyCode.O);
         World.Frames(2);
         var dump = File.ReadAllLines(Path.Combine(World.Persistent, "ConfigMemory.txt"));
+        Assert.DoesNotContain(dump, l => l.Contains("xx"));
         Assert.Contains(dump, l => l.StartsWith("SceneConfig\tMatchSceneBegin\tparsed"));
 
         // G drops the cached tables: a table parsed again reads its file anew.

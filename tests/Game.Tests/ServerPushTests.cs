@@ -58,6 +58,22 @@ public class ServerPushTests : IDisposable
     }
 
     [Fact]
+    public void AnEmptyNoticeOrOneThatFailsDoesNotHoldUpTheNextOnes()
+    {
+        using (var plat = World.StartSignedIn())
+        {
+            plat.PushNotice("First");
+            plat.PushNotice("#");
+            plat.PushNotice("{x1}");
+            plat.PushNotice("After");
+            World.RunUntil(() => World.Text(Bar) == "First");
+            World.RunUntil(() => Announcements.GetCount() == 3);
+            Time.Skip(30);
+            World.RunUntil(() => World.Text(Bar) == "After");
+        }
+    }
+
+    [Fact]
     public void WorldChatKeepsTheLatestHundred()
     {
         int news = 0;

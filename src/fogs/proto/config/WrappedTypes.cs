@@ -9,7 +9,6 @@ namespace fogs.proto.config
     public class ChapterConfig { }
     public class DataConstruction { }
     public class GenerateNewGoodsArgConfig { }
-    public class GoodsAttrConfig { }
     public class GoodsCompositeConfig { }
     public class GoodsUseConfig { }
     public class LotteryConfig { }
