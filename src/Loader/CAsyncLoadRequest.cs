@@ -38,6 +38,11 @@ namespace Loader
             {
                 m_onLoadAll(m_context, objs);
             }
+            else if (m_onLoad != null)
+            {
+                // A single asset that was not found comes here with no assets.
+                m_onLoad(m_context, null);
+            }
         }
     }
 

@@ -137,13 +137,14 @@ namespace SDKManager
 
         /// <summary>
         /// Guest and SDK logins take the same steps (destroy the button panel, reset the fail
-        /// count, set type NORMAL, fire the callback); the guest branch differs only in logging.
+        /// count, set type NORMAL, fire the callback); only the guest branch marks the login a guest's.
         /// </summary>
         private void LoginSuccess(string loginInfo = null)
         {
             if (channel_id == LoginPlat.PlatGuest)//游客登陆，删除sdk界面，调用登陆成功回调
             {
                 Debug.Log("LoginPlat.PlatGuest!!");
+                isGuest = true;
                 if (LoginGo != null)
                 {
                     LoginButtons.Clear();
@@ -162,6 +163,7 @@ namespace SDKManager
                 }
                 return;
             }
+            isGuest = false;
             Debug.Log("删除sdk登录界面" + LoginGo);
             if (LoginGo != null)
             {

@@ -85,6 +85,11 @@ public class LoaderTests : IDisposable
         Assert.Equal("Panel", got[0].name);
         Assert.False(Loader.CheckLoadRequestListIsExists("ui/panel"));
 
+        // An asset its bundle does not hold is still called back, with null.
+        bool heard = false;
+        Loader.LoadAsset<TextAsset>("ui/icons", ResourceTag.PARTICLE, (context, obj) => heard = obj == null, null);
+        World.RunUntil(() => heard);
+
         UnityEngine.Object[] all = null;
         Loader.LoadAllAssets<TextAsset>("ui/icons", ResourceTag.PARTICLE, (context, objs) => all = objs);
         World.RunUntil(() => all != null);

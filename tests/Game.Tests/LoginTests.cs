@@ -91,6 +91,14 @@ public class LoginTests : IDisposable
         Assert.Equal(3u, Login.GetChannelId());
         Assert.Equal(LoginPlat.PlatGuest, Login.GetAreaId());
         Assert.Equal(string.Empty, Login.GetAccessToken());
+        Assert.True(Login.IsGuest);
+
+        Time.Skip(0.5f);
+        World.Frames(1);
+        Login.Switch();
+        World.Frames(1);
+        Assert.True(World.Click("google"));
+        Assert.False(Login.IsGuest);
     }
 
     [Fact]
