@@ -36,6 +36,7 @@ public class VersionUpdateScript : MonoBehaviour
     private bool m_IsShowUpdateCheckingTips = true;
 
     private readonly int CHECK_WIFISATE_RES_SIZE = 10; // mb
+    private readonly int POP_TIME_OUT = 30; // s
 
     private void Awake()
     {
@@ -218,7 +219,8 @@ public class VersionUpdateScript : MonoBehaviour
 
     IEnumerator PopTimeOut()
     {
-        yield return null;
+        yield return new WaitForSeconds(POP_TIME_OUT);
+        m_TimeOut.SetActive(true);
     }
 
     void CheckBeforDownLoadState()
@@ -342,6 +344,11 @@ public class VersionUpdateScript : MonoBehaviour
 
     public void OnUpdateFinished()
     {
+        if (VersionUpdateManager.Instance.ZipContainDLL)
+        {
+            VersionUpdateManager.Instance.UpdateStep(UpdateStepType.ShowTipsMessage, TipsMessage.DLL_UPDATE);
+            return;
+        }
         m_ProgressPeracent = 0.99f;
         ChangeCheckingTipsState(false);
         ChangeProgressBarGoState(true);

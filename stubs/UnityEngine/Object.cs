@@ -204,16 +204,22 @@ namespace UnityEngine
             PlayerLoop.Unregister(this);
         }
 
-        /// <summary>Instantiate: the same hierarchy, the same component types, their plain field values.</summary>
+        /// <summary>Instantiate: the same hierarchy, the same component types, their plain field values;
+        /// a reference to an object inside the tree points at its copy, any other reference is kept.</summary>
         internal GameObject Clone(Transform parent)
         {
-            var copy = CloneTree(this, parent, name + "(Clone)");
+            var copies = new Dictionary<Object, Object>();
+            var copy = CloneTree(this, parent, name + "(Clone)", copies);
+            foreach (var pair in copies)
+                if (pair.Key is Component c && !(c is Transform)) CopyFields(c, (Component)pair.Value, copies);
             if (copy.activeInHierarchy) PlayerLoop.ActiveChanged(copy, true);
             return copy;
         }
-        static GameObject CloneTree(GameObject src, Transform parent, string name)
+        static GameObject CloneTree(GameObject src, Transform parent, string name, Dictionary<Object, Object> copies)
         {
             var copy = new GameObject(name);
+            copies[src] = copy;
+            copies[src.m_transform] = copy.m_transform;
             copy.m_activeSelf = src.m_activeSelf;
             copy.layer = src.layer;
             copy.tag = src.tag;
@@ -224,14 +230,22 @@ namespace UnityEngine
             foreach (var c in src.m_components.Where(c => !(c is Transform)))
             {
                 var cc = (Component)Activator.CreateInstance(c.GetType(), true);
-                for (var t = c.GetType(); t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
-                    foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                        if (f.FieldType.IsValueType || f.FieldType == typeof(string)) f.SetValue(cc, f.GetValue(c));
                 if (c is Behaviour b) ((Behaviour)cc).enabled = b.enabled;
                 copy.Attach(cc);
+                copies[c] = cc;
             }
-            foreach (var child in src.m_transform.m_children) CloneTree(child.gameObject, copy.m_transform, child.name);
+            foreach (var child in src.m_transform.m_children) CloneTree(child.gameObject, copy.m_transform, child.name, copies);
             return copy;
+        }
+        static void CopyFields(Component c, Component cc, Dictionary<Object, Object> copies)
+        {
+            for (var t = c.GetType(); t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+                foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    var value = f.GetValue(c);
+                    if (f.FieldType.IsValueType || f.FieldType == typeof(string)) f.SetValue(cc, value);
+                    else if (value is Object o) f.SetValue(cc, copies.TryGetValue(o, out var copy) ? copy : o);
+                }
         }
     }
 

@@ -215,6 +215,26 @@ public class ComponentTests : IDisposable
         Assert.Same(copy, placeholder.spawnedObj);
         var plain = new GameObject("Plain");
         Assert.Same(plain, GameObjectPlaceholder.Replace(plain));
+
+        // Placeholders in an instantiated view: a prefab outside the view is kept, one inside
+        // points at its copy.
+        var view = new GameObject("View");
+        view.SetActive(false);
+        var template = new GameObject("Template");
+        template.AddComponent<UIPanel>();
+        template.transform.parent = view.transform;
+        var outer = new GameObject("Outer");
+        outer.transform.parent = view.transform;
+        outer.AddComponent<GameObjectPlaceholder>().prefab = prefab;
+        var inner = new GameObject("Inner");
+        inner.transform.parent = view.transform;
+        inner.AddComponent<GameObjectPlaceholder>().prefab = template;
+        var viewCopy = UnityEngine.Object.Instantiate(view);
+        Assert.Same(viewCopy.transform.Find("Template").gameObject, viewCopy.transform.Find("Inner").GetComponent<GameObjectPlaceholder>().prefab);
+        viewCopy.SetActive(true);
+        World.Frames(1);
+        Assert.NotNull(viewCopy.transform.Find("Outer").GetComponent<UIPanel>());
+        Assert.NotNull(viewCopy.transform.Find("Inner").GetComponent<UIPanel>());
     }
 
     [Fact]

@@ -217,10 +217,35 @@ public class UpdateFlowTests : IDisposable
         World.Click("Update/PopupUpdateTip/Window/ButtonOK");
         World.RunUntil(() => TipShows("VERSION_UPDAGE_FORCE"));
 
+        // The time-out popup shows after 30 seconds; its OK closes it and the timer starts again.
         var timeOut = World.Find("Update").transform.Find("PopupTimeOut").gameObject;
-        timeOut.SetActive(true);
+        Assert.False(timeOut.activeSelf);
+        Time.Skip(30);
+        World.Frames(1);
         Assert.True(World.Click("Update/PopupTimeOut/Window/ButtonOK"));
         Assert.False(timeOut.activeSelf);
+        Time.Skip(30);
+        World.Frames(1);
+        Assert.True(timeOut.activeSelf);
+    }
+
+    [Fact]
+    public void APackageWithCodeAsksForARestartInsteadOfLoadingTheGame()
+    {
+        var logged = new List<string>();
+        Action<string, LogType> onLog = (text, type) => logged.Add(text);
+        Debug.onLog += onLog;
+        try
+        {
+            Serve(Zip(("Android/notes.txt", Text("x")), ("dll/Game.dll", Text("code"))));
+            Launch();
+            World.RunUntil(() => TipShows("GMAE_UPDAGE_NEED_RESET"));
+            Assert.True(World.Click("Update/PopupUpdateTip/Window/ButtonOK"));
+            Assert.Contains(logged, l => l.EndsWith(".ReStart()"));
+            World.Frames(5);
+            Assert.Null(GameSystem.Instance);
+        }
+        finally { Debug.onLog -= onLog; }
     }
 
     [Fact]
