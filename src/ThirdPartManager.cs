@@ -30,6 +30,7 @@ public class ThirdPartManager : Singleton<ThirdPartManager>
 
 public static class PlatformPrivilegeManager
 {
-    /// <summary>Set on platforms whose store updates the app (the store update SDK path).</summary>
-    public static bool PlatformFlag = false;
+    /// <summary>Set on platforms whose store updates the app (the store update SDK path): the
+    /// build's platform setting, GAME_PLATFORM_FLAG (1 sets it).</summary>
+    public static bool PlatformFlag { get { return Environment.GetEnvironmentVariable("GAME_PLATFORM_FLAG") == "1"; } }
 }

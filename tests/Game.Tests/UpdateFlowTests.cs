@@ -281,17 +281,37 @@ public class UpdateFlowTests : IDisposable
     }
 
     [Fact]
-    public void WithThePlatformFlagTheStoreSdkEventsReachTheirHandlers()
+    public void WithThePlatformFlagTheStoreOffersANewerAppAndTheBarShowsItsDownload()
     {
-        PlatformPrivilegeManager.PlatformFlag = true;
+        var apk = new byte[300 * 1024];
+        new Random(7).NextBytes(apk);
+        File.WriteAllBytes(Path.Combine(m_folder, "app.apk"), apk);
+        Environment.SetEnvironmentVariable("GAME_PLATFORM_FLAG", "1");
+        Environment.SetEnvironmentVariable("GAME_STORE_UPDATE", string.Format("http://127.0.0.1:{0}/app.apk", m_port));
         Serve(Zip(), ret: 0);
         Launch();
-        World.RunUntil(() => Application.openedUrls.Contains(VersionUpdateManager.Instance.BIGVersionDonwLoaderUrl));
+        string done = string.Format("{0}：  {1}/{1}", Lang("DOWNLOAD_RES"), Downloader.GetSizeStr(apk.Length));
+        // The update check runs beside the store's and hides the bar in its steps, so the bar is read
+        // whether it shows or not.
+        var progress = World.Find("Update").transform.Find("Update/Progress");
+        World.RunUntil(() => progress.Find("Tips").GetComponent<UILabel>().text == done);
+        Assert.Equal(1f, progress.Find("BarBack").GetComponent<UIProgressBar>().value);
+        Assert.Equal(apk, File.ReadAllBytes(Path.Combine(World.Persistent, "app.apk")));
+        Assert.DoesNotContain(VersionUpdateManager.Instance.BIGVersionDonwLoaderUrl, Application.openedUrls);
+    }
 
-        SDKManager.SDKUpdateManager.Instance.OnDownloadAppProgressEvent(512, 1024);
-        World.Frames(1);
-        Assert.StartsWith(Lang("DOWNLOAD_RES"), World.Find("Update").transform.Find("Update/Progress/Tips").GetComponent<UILabel>().text);
-        SDKManager.SDKUpdateManager.Instance.OnDownloadAppStateEvent(2, 1, "failed");
-        Assert.True(TipShows("VERSION_UPDAGE_FREE"));
+    [Fact]
+    public void AStorePackageThatIsMissingShowsTheStoreUpdateFailureTip()
+    {
+        Environment.SetEnvironmentVariable("GAME_PLATFORM_FLAG", "1");
+        Environment.SetEnvironmentVariable("GAME_STORE_UPDATE", string.Format("http://127.0.0.1:{0}/missing.apk", m_port));
+        // The update check finds no list and, with no network, stops at its own popup: the tip is the store's.
+        Environment.SetEnvironmentVariable("GAME_NETWORK", "none");
+        m_server = new UpdateServer(m_folder, m_port);
+        m_server.Start();
+        Launch();
+        World.RunUntil(() => TipShows("VERSION_UPDAGE_FREE") && World.Find("Update/PopupNotice") != null);
+        Assert.True(World.Click("Update/PopupUpdateTip/Window/ButtonOK"));
+        Assert.Contains(VersionUpdateManager.Instance.BIGVersionDonwLoaderUrl, Application.openedUrls);
     }
 }

@@ -38,7 +38,7 @@ public static class World
         PlayerLoop.Reset();
         Environment.SetEnvironmentVariable("GAME_ASSETS_DIR", Assets);
         File.Copy(Path.Combine(Repo, "Assets/StreamingAssets/Android/version.txt"), StreamingVersionFile, true);
-        foreach (var name in new[] { "GAME_NETWORK", "GAME_SIGNIN_ACCOUNT" })
+        foreach (var name in new[] { "GAME_NETWORK", "GAME_SIGNIN_ACCOUNT", "GAME_PLATFORM_FLAG", "GAME_STORE_UPDATE" })
             Environment.SetEnvironmentVariable(name, null);
         // Nothing listens there until a test starts its own server.
         Environment.SetEnvironmentVariable("GAME_UPDATE_URL", string.Format("http://127.0.0.1:{0}/resourcelist.json", FreePort()));
@@ -69,7 +69,6 @@ public static class World
         GlobalConst.ResVersion = 0;
         GlobalConst.isAssetBundle = false;
         Loader.CCommonPath.IS_DEV = true;
-        PlatformPrivilegeManager.PlatformFlag = false;
         GameSystemSateManager.OnGameSystemSateChange = null;
         GameSystemSateManager.ChangeState(GameSystemSateManager.GameSystemSate.GAME_STATE_NONE);
         USSDKConst.userName = USSDKConst.userId = USSDKConst.tokenId = string.Empty;
