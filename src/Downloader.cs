@@ -7,13 +7,11 @@ public class Downloader
 {
     static readonly HttpClient s_client = new HttpClient { Timeout = TimeSpan.FromMinutes(5) };
     readonly string m_url;
-    readonly string m_folder;
     public Action<long, long> onDownLoadPeracent;
 
     public Downloader(string url, string folder)
     {
         m_url = url;
-        m_folder = folder;
         FilePath = Path.Combine(folder, Path.GetFileName(new Uri(url).LocalPath));
     }
 

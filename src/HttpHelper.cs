@@ -6,11 +6,8 @@ using System.Threading.Tasks;
 public class HttpHelper
 {
     static readonly HttpClient s_client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
-    readonly object m_context;
-
     public HttpHelper(object context)
     {
-        m_context = context;
     }
 
     public class AsyncOp

@@ -148,12 +148,12 @@ public class NetworkConn
     }
 }
 
-/// <summary>The average round trips of the connections, in ms, over their last samples.</summary>
+/// <summary>The plat connection's average round trip, in ms, over its last samples. The game
+/// server's values, which ButtonWifi reads, are not measured in these files.</summary>
 public class NetworkProfiler
 {
     const int Samples = 10;
     readonly Queue<int> m_plat = new Queue<int>();
-    readonly Queue<int> m_game = new Queue<int>();
     public int m_platAvgLatency;
     public int m_gameAvgLatency;
     public int m_gameRealPing;
@@ -177,12 +177,6 @@ public class NetworkProfiler
     }
 
     public void AddPlatSample(int ms) { m_platAvgLatency = Add(m_plat, ms); }
-
-    public void AddGameSample(int ms)
-    {
-        m_gameRealPing = ms;
-        m_gameAvgLatency = Add(m_game, ms);
-    }
 }
 
 /// <summary>The client's connections: the plat server's, and the game server's while in a match.</summary>

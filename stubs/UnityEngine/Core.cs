@@ -13,12 +13,9 @@ namespace UnityEngine
         static float s_last;
         public static float time { get; private set; }
         public static float deltaTime { get; private set; }
-        public static float fixedDeltaTime { get; set; } = 0.02f;
         public static float timeScale { get; set; } = 1f;
-        public static int frameCount { get; private set; }
         public static float realtimeSinceStartup { get { return (float)s_clock.Elapsed.TotalSeconds; } }
         public static float unscaledDeltaTime { get; private set; }
-        public static float unscaledTime { get { return realtimeSinceStartup; } }
 
         internal static void Advance()
         {
@@ -27,14 +24,13 @@ namespace UnityEngine
             s_last = now;
             deltaTime = unscaledDeltaTime * timeScale;
             time += deltaTime;
-            frameCount++;
         }
 
         /// <summary>Moves game time on by seconds (hosts and tests use it to let timers fall due).</summary>
         public static void Skip(float seconds) { time += seconds; }
     }
 
-    public enum LogType { Error, Assert, Warning, Log, Exception }
+    public enum LogType { Error, Warning, Log, Exception }
 
     public class Logger
     {
@@ -54,16 +50,12 @@ namespace UnityEngine
             (type == LogType.Log ? Console.Out : Console.Error).WriteLine(type == LogType.Log ? text : type + ": " + text);
         }
         public static void Log(object message) { Write(LogType.Log, message); }
-        public static void Log(object message, Object context) { Write(LogType.Log, message); }
         public static void LogFormat(string format, params object[] args) { Write(LogType.Log, string.Format(format, args)); }
         public static void LogWarning(object message) { Write(LogType.Warning, message); }
         public static void LogWarningFormat(string format, params object[] args) { Write(LogType.Warning, string.Format(format, args)); }
         public static void LogError(object message) { Write(LogType.Error, message); }
-        public static void LogError(object message, Object context) { Write(LogType.Error, message); }
         public static void LogErrorFormat(string format, params object[] args) { Write(LogType.Error, string.Format(format, args)); }
         public static void LogException(Exception e) { Write(LogType.Exception, e); }
-        public static void Assert(bool condition) { if (!condition) Write(LogType.Assert, "Assertion failed"); }
-        public static void Assert(bool condition, object message) { if (!condition) Write(LogType.Assert, message); }
         /// <summary>Pauses the editor: there is no editor here, so it is logged.</summary>
         public static void Break() { Write(LogType.Log, "Debug.Break"); }
         public static void DebugBreak() { Write(LogType.Log, "Debug.DebugBreak"); }
@@ -81,7 +73,6 @@ namespace UnityEngine
     {
         public static readonly List<string> openedUrls = new List<string>();
         public static bool isQuitting { get; private set; }
-        public static event Action quitting;
 
         public static string dataPath
         {
@@ -106,13 +97,9 @@ namespace UnityEngine
                 return path;
             }
         }
-        public static string temporaryCachePath { get { return persistentDataPath + "/cache"; } }
         public static RuntimePlatform platform { get { return RuntimePlatform.Android; } }
         public static bool isEditor { get { return false; } }
-        public static bool isMobilePlatform { get { return true; } }
-        public static string version { get { return "1.0.0"; } }
         public static int targetFrameRate { get; set; } = -1;
-        public static bool runInBackground { get; set; }
         public static NetworkReachability internetReachability
         {
             get
@@ -132,7 +119,6 @@ namespace UnityEngine
             if (isQuitting) return;
             isQuitting = true;
             PlayerLoop.Quit();
-            quitting?.Invoke();
         }
         internal static void Reset() { isQuitting = false; openedUrls.Clear(); }
     }
@@ -182,7 +168,7 @@ namespace UnityEngine
         public static int sleepTimeout { get; set; }
     }
 
-    public static class SleepTimeout { public const int NeverSleep = -1; }
+    public static class SleepTimeout { }
 
     public enum KeyCode { C = 99, G = 103, H = 104, M = 109, O = 111, P = 112 }
 
@@ -193,7 +179,6 @@ namespace UnityEngine
         static readonly HashSet<KeyCode> s_next = new HashSet<KeyCode>();
         public static void Press(KeyCode key) { lock (s_next) s_next.Add(key); }
         public static bool GetKeyDown(KeyCode key) { return s_down.Contains(key); }
-        public static bool GetKey(KeyCode key) { return s_down.Contains(key); }
         internal static void EndFrame()
         {
             s_down.Clear();
@@ -203,21 +188,9 @@ namespace UnityEngine
 
     public static class Mathf
     {
-        public const float PI = (float)Math.PI;
-        public static float Abs(float f) { return Math.Abs(f); }
         public static int Abs(int i) { return Math.Abs(i); }
-        public static float Min(float a, float b) { return Math.Min(a, b); }
         public static float Max(float a, float b) { return Math.Max(a, b); }
-        public static int Min(int a, int b) { return Math.Min(a, b); }
-        public static int Max(int a, int b) { return Math.Max(a, b); }
         public static float Clamp(float v, float min, float max) { return v < min ? min : v > max ? max : v; }
-        public static int Clamp(int v, int min, int max) { return v < min ? min : v > max ? max : v; }
         public static float Clamp01(float v) { return Clamp(v, 0f, 1f); }
-        public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
-        public static int RoundToInt(float f) { return (int)Math.Round(f); }
-        public static int FloorToInt(float f) { return (int)Math.Floor(f); }
-        public static int CeilToInt(float f) { return (int)Math.Ceiling(f); }
-        public static float Pow(float f, float p) { return (float)Math.Pow(f, p); }
-        public static float Sqrt(float f) { return (float)Math.Sqrt(f); }
     }
 }

@@ -10,24 +10,19 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed class RequireComponent : Attribute
     {
-        public Type m_Type0, m_Type1, m_Type2;
+        public Type m_Type0;
         public RequireComponent(Type requiredComponent) { m_Type0 = requiredComponent; }
-        public RequireComponent(Type requiredComponent, Type requiredComponent2) { m_Type0 = requiredComponent; m_Type1 = requiredComponent2; }
     }
 
-    /// <summary>A parameter store: bools, ints, floats and triggers, as the scripts set them.</summary>
+    /// <summary>A parameter store: bools, ints and triggers, as the scripts set them.</summary>
     public class Animator : Behaviour
     {
         readonly Dictionary<string, object> m_params = new Dictionary<string, object>();
-        public float speed { get; set; } = 1f;
         public void SetBool(string name, bool value) { m_params[name] = value; }
         public bool GetBool(string name) { return m_params.TryGetValue(name, out var v) && v is bool b && b; }
         public void SetInteger(string name, int value) { m_params[name] = value; }
         public int GetInteger(string name) { return m_params.TryGetValue(name, out var v) && v is int i ? i : 0; }
-        public void SetFloat(string name, float value) { m_params[name] = value; }
-        public float GetFloat(string name) { return m_params.TryGetValue(name, out var v) && v is float f ? f : 0f; }
         public void SetTrigger(string name) { m_params[name] = "trigger"; }
-        public void ResetTrigger(string name) { m_params.Remove(name); }
         public bool IsTriggerSet(string name) { return m_params.TryGetValue(name, out var v) && "trigger".Equals(v); }
     }
 
@@ -37,9 +32,6 @@ namespace UnityEngine
         readonly string m_class;
         public AndroidJavaObject(string className, params object[] args) { m_class = className; Debug.Log("AndroidJavaObject " + className); }
         public void Call(string method, params object[] args) { Debug.LogFormat("AndroidJava {0}.{1}({2})", m_class, method, string.Join(", ", args)); }
-        public T Call<T>(string method, params object[] args) { Call(method, args); return default(T); }
-        public void CallStatic(string method, params object[] args) { Call(method, args); }
-        public T CallStatic<T>(string method, params object[] args) { Call(method, args); return default(T); }
         public T GetStatic<T>(string field)
         {
             Debug.LogFormat("AndroidJava {0}.{1}", m_class, field);
@@ -52,12 +44,11 @@ namespace UnityEngine
 
 namespace UnityEngine.SceneManagement
 {
-    public enum LoadSceneMode { Single, Additive }
+    public enum LoadSceneMode { Single }
 
     public struct Scene
     {
         public string name { get; internal set; }
-        public bool isLoaded { get { return name != null; } }
     }
 
     /// <summary>Loads a scene: the old scene's objects go (but those kept with DontDestroyOnLoad), the
@@ -80,7 +71,6 @@ namespace UnityEngine.SceneManagement
             s_active = new Scene { name = sceneName };
             sceneLoaded?.Invoke(s_active, mode);
         }
-        public static AsyncOperation LoadSceneAsync(string sceneName) { LoadScene(sceneName); return new AsyncOperation(); }
         internal static void Reset() { sceneLoaded = null; s_active = default(Scene); }
     }
 }

@@ -8,29 +8,19 @@ using System.Reflection;
 namespace UnityEngine
 {
     public class YieldInstruction { }
-    public class WaitForEndOfFrame : YieldInstruction { }
-    public class WaitForFixedUpdate : YieldInstruction { }
     public class WaitForSeconds : YieldInstruction
     {
         internal readonly float m_seconds;
         public WaitForSeconds(float seconds) { m_seconds = seconds; }
     }
-    public abstract class CustomYieldInstruction : IEnumerator
-    {
-        public abstract bool keepWaiting { get; }
-        public object Current { get { return null; } }
-        public bool MoveNext() { return keepWaiting; }
-        public void Reset() { }
-    }
 
     public sealed class Coroutine : YieldInstruction
     {
         internal readonly Stack<IEnumerator> m_stack = new Stack<IEnumerator>();
-        internal readonly MonoBehaviour m_owner;
         internal object m_wait;
         internal float m_waitUntil;
         internal bool m_done;
-        internal Coroutine(MonoBehaviour owner, IEnumerator routine) { m_owner = owner; m_stack.Push(routine); }
+        internal Coroutine(IEnumerator routine) { m_stack.Push(routine); }
 
         /// <summary>Runs the routine until it waits; false once it has finished.</summary>
         internal bool Step()
@@ -68,8 +58,6 @@ namespace UnityEngine
         internal readonly List<Coroutine> m_coroutines = new List<Coroutine>();
         static readonly Dictionary<(Type, string), MethodInfo> s_methods = new Dictionary<(Type, string), MethodInfo>();
 
-        public bool useGUILayout { get; set; }
-
         internal static MethodInfo Find(Type type, string method)
         {
             lock (s_methods)
@@ -84,8 +72,6 @@ namespace UnityEngine
                 return mi;
             }
         }
-
-        internal bool Has(string method) { return Find(GetType(), method) != null; }
 
         /// <summary>Calls a message method (Awake, Update, ...) when the script defines one; its exceptions are logged, as Unity does.</summary>
         internal void Call(string method, object arg = null)
@@ -115,25 +101,16 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(IEnumerator routine)
         {
-            var co = new Coroutine(this, routine);
+            var co = new Coroutine(routine);
             if (co.Step()) m_coroutines.Add(co);
             return co;
         }
-        public Coroutine StartCoroutine(string method) { return StartCoroutine((IEnumerator)Find(GetType(), method).Invoke(this, null)); }
-        public void StopCoroutine(Coroutine routine) { m_coroutines.Remove(routine); }
-        public void StopCoroutine(IEnumerator routine) { m_coroutines.RemoveAll(c => c.m_stack.Contains(routine)); }
-        public void StopAllCoroutines() { m_coroutines.Clear(); }
-
-        public void Invoke(string method, float time) { StartCoroutine(InvokeLater(method, time)); }
-        IEnumerator InvokeLater(string method, float time) { yield return new WaitForSeconds(time); Call(method); }
 
         internal void RunCoroutines()
         {
             foreach (var co in m_coroutines.ToArray())
                 if (m_coroutines.Contains(co) && !co.Step()) m_coroutines.Remove(co);
         }
-
-        public static void print(object message) { Debug.Log(message); }
     }
 
     /// <summary>
@@ -145,8 +122,6 @@ namespace UnityEngine
         static readonly List<KeyValuePair<Object, float>> s_destroys = new List<KeyValuePair<Object, float>>();
         static readonly List<Action> s_mainThread = new List<Action>();
 
-        /// <summary>Hooks that run once a frame before the scripts' Update (the NGUI stand-in, hosts).</summary>
-        public static event Action onFrame;
 
         internal static void Register(GameObject go) { lock (s_objects) s_objects.Add(go); }
         internal static void Unregister(GameObject go) { lock (s_objects) s_objects.Remove(go); }
@@ -181,7 +156,6 @@ namespace UnityEngine
             Action[] pending;
             lock (s_mainThread) { pending = s_mainThread.ToArray(); s_mainThread.Clear(); }
             foreach (var a in pending) a();
-            onFrame?.Invoke();
             foreach (var mb in Live()) if (!mb.m_started && mb) { mb.m_started = true; mb.Call("Start"); }
             foreach (var mb in Live()) if (mb.m_started && mb) mb.Call("FixedUpdate");
             foreach (var mb in Live()) if (mb.m_started && mb) mb.Call("Update");

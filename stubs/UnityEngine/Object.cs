@@ -15,7 +15,6 @@ namespace UnityEngine
         internal bool m_destroyed;
 
         public virtual string name { get { return m_name; } set { m_name = value; } }
-        public int GetInstanceID() { return m_id; }
 
         public static implicit operator bool(Object o) { return !IsNull(o); }
         static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.m_destroyed; }
@@ -67,9 +66,7 @@ namespace UnityEngine
         }
     }
 
-    public enum HideFlags { None = 0, HideAndDontSave = 61 }
-    public enum Space { World, Self }
-    public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
+    public enum Space { }
 
     public class Component : Object
     {
@@ -77,16 +74,9 @@ namespace UnityEngine
         public GameObject gameObject { get { return m_gameObject; } }
         public Transform transform { get { return m_gameObject.transform; } }
         public override string name { get { return m_gameObject.name; } set { m_gameObject.name = value; } }
-        public string tag { get { return m_gameObject.tag; } set { m_gameObject.tag = value; } }
         public T GetComponent<T>() { return m_gameObject.GetComponent<T>(); }
-        public Component GetComponent(Type type) { return m_gameObject.GetComponent(type); }
         public Component GetComponent(string type) { return m_gameObject.GetComponent(type); }
-        public T GetComponentInChildren<T>() { return m_gameObject.GetComponentInChildren<T>(); }
         public T[] GetComponentsInChildren<T>() { return m_gameObject.GetComponentsInChildren<T>(); }
-        public T[] GetComponentsInChildren<T>(bool includeInactive) { return m_gameObject.GetComponentsInChildren<T>(includeInactive); }
-        public T[] GetComponents<T>() { return m_gameObject.GetComponents<T>(); }
-        public bool CompareTag(string t) { return m_gameObject.tag == t; }
-        public void SendMessage(string method, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) { m_gameObject.SendMessage(method, value, options); }
         internal override void DestroyNow()
         {
             if (m_destroyed) return;
@@ -110,7 +100,6 @@ namespace UnityEngine
                     mb.Call(value ? "OnEnable" : "OnDisable");
             }
         }
-        public bool isActiveAndEnabled { get { return m_enabled && gameObject.activeInHierarchy; } }
         internal virtual void OnRemoved() { }
     }
 
@@ -122,7 +111,6 @@ namespace UnityEngine
         internal bool m_keepOnLoad;
         internal bool m_isAsset;
 
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name, params Type[] components)
         {
             this.name = name;
@@ -135,8 +123,6 @@ namespace UnityEngine
         public Transform transform { get { return m_transform; } }
         public GameObject gameObject { get { return this; } }
         public int layer { get; set; }
-        public string tag { get; set; } = "Untagged";
-        public HideFlags hideFlags { get; set; }
         public bool activeSelf { get { return m_activeSelf; } }
         public bool activeInHierarchy
         {
@@ -157,8 +143,7 @@ namespace UnityEngine
         public Component AddComponent(Type type)
         {
             foreach (RequireComponent req in type.GetCustomAttributes(typeof(RequireComponent), true))
-                foreach (var t in new[] { req.m_Type0, req.m_Type1, req.m_Type2 })
-                    if (t != null && GetComponent(t) == null) AddComponent(t);
+                if (GetComponent(req.m_Type0) == null) AddComponent(req.m_Type0);
             var c = (Component)Activator.CreateInstance(type, true);
             Attach(c);
             if (c is MonoBehaviour mb && activeInHierarchy) mb.Activate();
@@ -169,7 +154,6 @@ namespace UnityEngine
         public Component GetComponent(Type type) { return m_components.FirstOrDefault(c => !c.m_destroyed && type.IsInstanceOfType(c)); }
         public Component GetComponent(string type) { return m_components.FirstOrDefault(c => !c.m_destroyed && c.GetType().Name == type); }
         public T[] GetComponents<T>() { return m_components.Where(c => !c.m_destroyed).OfType<T>().ToArray(); }
-        public T GetComponentInChildren<T>() { return GetComponentsInChildren<T>().FirstOrDefault(); }
         public T[] GetComponentsInChildren<T>() { return GetComponentsInChildren<T>(false); }
         public T[] GetComponentsInChildren<T>(bool includeInactive)
         {
@@ -182,11 +166,6 @@ namespace UnityEngine
             if (!includeInactive && !go.activeInHierarchy) return;
             list.AddRange(go.GetComponents<T>());
             foreach (var child in go.transform.m_children.ToArray()) Collect(child.gameObject, list, includeInactive);
-        }
-
-        public void SendMessage(string method, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            foreach (var mb in GetComponents<MonoBehaviour>()) mb.Call(method, value);
         }
 
         public static GameObject Find(string name)
@@ -222,7 +201,6 @@ namespace UnityEngine
             copies[src.m_transform] = copy.m_transform;
             copy.m_activeSelf = src.m_activeSelf;
             copy.layer = src.layer;
-            copy.tag = src.tag;
             copy.m_transform.AttachTo(parent);
             copy.m_transform.localPosition = src.m_transform.localPosition;
             copy.m_transform.localRotation = src.m_transform.localRotation;
@@ -263,8 +241,6 @@ namespace UnityEngine
             set { localPosition = m_parent == null ? value : value - m_parent.position; }
         }
         public Quaternion rotation { get { return localRotation; } set { localRotation = value; } }
-        public Vector3 eulerAngles { get; set; }
-        public Vector3 localEulerAngles { get; set; }
 
         public Transform parent { get { return m_parent; } set { SetParent(value); } }
         public Transform root { get { return m_parent == null ? this : m_parent.root; } }
@@ -299,8 +275,6 @@ namespace UnityEngine
             return t;
         }
         public Transform FindChild(string path) { return Find(path); }
-        public bool IsChildOf(Transform p) { for (var t = this; t != null; t = t.m_parent) if (t == p) return true; return false; }
-        public void SetAsLastSibling() { if (m_parent != null) { m_parent.m_children.Remove(this); m_parent.m_children.Add(this); } }
         public IEnumerator GetEnumerator() { return m_children.ToList().GetEnumerator(); }
 
         /// <summary>The path from the root, as "a/b/c" (the root itself is its name).</summary>

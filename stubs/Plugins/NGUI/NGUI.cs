@@ -14,10 +14,6 @@ public class UIWidget : UIRect
     public enum Pivot { }
 
     public Color color { get; set; } = Color.white;
-    public float alpha { get; set; } = 1f;
-    public int width { get; set; } = 100;
-    public int height { get; set; } = 100;
-    public int depth { get; set; }
     public virtual void MakePixelPerfect() { }
 }
 public class UILabel : UIWidget
@@ -45,17 +41,15 @@ public class UIScrollView : MonoBehaviour
 }
 public class UIPanel : UIRect { public int depth { get; set; } }
 
-/// <summary>Lays out the active children in a column, cellHeight apart, in name order when sorted.</summary>
+/// <summary>Lays out the active children in a column, cellHeight apart.</summary>
 public class UIGrid : MonoBehaviour
 {
     public enum Arrangement { }
 
     public float cellHeight = 60f;
-    public bool sorted;
     public void Reposition()
     {
         var kids = transform.Cast<Transform>().Where(t => t.gameObject.activeSelf);
-        if (sorted) kids = kids.OrderBy(t => t.name, StringComparer.Ordinal);
         int i = 0;
         foreach (var t in kids) t.localPosition = new Vector3(0, -cellHeight * i++, 0);
     }
@@ -71,12 +65,6 @@ public class EventDelegate
     {
         if (list == null) return;
         foreach (var d in list.ToArray()) d?.Execute();
-    }
-    public static EventDelegate Add(List<EventDelegate> list, Callback callback)
-    {
-        var d = new EventDelegate(callback);
-        list.Add(d);
-        return d;
     }
 }
 
@@ -115,7 +103,6 @@ public class UIEventListener : MonoBehaviour
 public static class NGUITools
 {
     public static bool GetActive(GameObject go) { return go && go.activeInHierarchy; }
-    public static bool GetActive(Behaviour mb) { return mb && mb.enabled && mb.gameObject.activeInHierarchy; }
     public static void SetActive(GameObject go, bool state) { if (go) go.SetActive(state); }
     public static void Destroy(UnityEngine.Object obj) { if (obj) UnityEngine.Object.Destroy(obj); }
     /// <summary>Brings the object's panels in front: their depth goes above every other panel's.</summary>
@@ -130,11 +117,5 @@ public static class NGUITools
         foreach (var root in PlayerLoop.Roots())
             foreach (var p in root.GetComponentsInChildren<UIPanel>(true)) max = Math.Max(max, p.depth);
         return max;
-    }
-    public static GameObject AddChild(GameObject parent, GameObject prefab)
-    {
-        var go = UnityEngine.Object.Instantiate(prefab, parent ? parent.transform : null);
-        go.name = prefab.name;
-        return go;
     }
 }

@@ -19,11 +19,7 @@ namespace GoogleMobileAds.Api
         }
     }
 
-    public class Reward : EventArgs
-    {
-        public string Type { get; set; }
-        public double Amount { get; set; }
-    }
+    public class Reward : EventArgs { }
 
     public class AdFailedToLoadEventArgs : EventArgs
     {
@@ -65,7 +61,7 @@ namespace GoogleMobileAds.Api
             m_loaded = false;
             OnAdOpening?.Invoke(this, EventArgs.Empty);
             OnAdStarted?.Invoke(this, EventArgs.Empty);
-            OnAdRewarded?.Invoke(this, new Reward { Type = "reward", Amount = 1 });
+            OnAdRewarded?.Invoke(this, new Reward());
             OnAdClosed?.Invoke(this, EventArgs.Empty);
         }
     }

@@ -34,7 +34,6 @@ namespace Firebase.Analytics
         public readonly object value;
         public Parameter(string parameterName, string parameterValue) { name = parameterName; value = parameterValue; }
         public Parameter(string parameterName, long parameterValue) { name = parameterName; value = parameterValue; }
-        public Parameter(string parameterName, double parameterValue) { name = parameterName; value = parameterValue; }
     }
 
     public static class FirebaseAnalytics
