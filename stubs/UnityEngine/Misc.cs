@@ -61,15 +61,14 @@ namespace UnityEngine.SceneManagement
         public static event Action<Scene, LoadSceneMode> sceneLoaded;
 
         public static Scene GetActiveScene() { return s_active; }
-        public static void LoadScene(string sceneName) { LoadScene(sceneName, LoadSceneMode.Single); }
-        public static void LoadScene(string sceneName, LoadSceneMode mode)
+        public static void LoadScene(string sceneName)
         {
             Debug.Log("LoadScene " + sceneName);
-            if (mode == LoadSceneMode.Single) PlayerLoop.DestroySceneObjects();
+            PlayerLoop.DestroySceneObjects();
             if (sceneProvider == null) throw new InvalidOperationException("no scene provider: the host sets SceneManager.sceneProvider");
             sceneProvider(sceneName);
             s_active = new Scene { name = sceneName };
-            sceneLoaded?.Invoke(s_active, mode);
+            sceneLoaded?.Invoke(s_active, LoadSceneMode.Single);
         }
         internal static void Reset() { sceneLoaded = null; s_active = default(Scene); }
     }
