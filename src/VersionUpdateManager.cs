@@ -435,6 +435,7 @@ public class VersionUpdateManager : Singleton<VersionUpdateManager>
 
     public void DownLoadRes()          //热更新资源更新信息进度条
     {
+        ZipContainDLL = false;
         CallChangeProgressBarGoStat(false);
         CallUpdateCheckingTips("正在检查资源更新信息...");
         if (!Directory.Exists(m_UpdateRootDirectory))
@@ -610,7 +611,6 @@ public class VersionUpdateManager : Singleton<VersionUpdateManager>
     /// <param name="targetDirectory">解压的目录路径</param>
     private bool ExtractZip(string zipFilePath, string targetDirectory)
     {
-        ZipContainDLL = false;
         m_ZIPExtractfileCount = 0;
         if (!File.Exists(zipFilePath))
         {

@@ -42,15 +42,21 @@ public class UpdateFlowTests : IDisposable
     }
     static byte[] Text(string s) { return System.Text.Encoding.UTF8.GetBytes(s); }
 
-    /// <summary>Serves a listing of one package; ver, md5 and the rest as given.</summary>
-    void Serve(byte[] package, string ver = "1.0.1.0.1", int ret = 1, string allowLow = "1.0.0", string md5 = null, long? size = null)
+    /// <summary>Serves a listing of one package, then next if given; ver, md5 and the rest are the first's.</summary>
+    void Serve(byte[] package, string ver = "1.0.1.0.1", int ret = 1, string allowLow = "1.0.0", string md5 = null, long? size = null, byte[] next = null)
     {
-        File.WriteAllBytes(Path.Combine(m_folder, "res.zip"), package);
-        md5 = md5 ?? Convert.ToHexString(MD5.HashData(package)).ToLowerInvariant();
+        var versions = new List<Dictionary<string, object>>();
+        foreach (var p in next == null ? new[] { package } : new[] { package, next })
+        {
+            string name = "res" + versions.Count + ".zip";
+            File.WriteAllBytes(Path.Combine(m_folder, name), p);
+            bool first = versions.Count == 0;
+            versions.Add(new Dictionary<string, object> { { "Ver", first ? ver : "1.0.1.0.2" }, { "Size", first && size != null ? size : p.Length },
+                { "Url", string.Format("http://127.0.0.1:{0}/{1}", m_port, name) }, { "md5", first && md5 != null ? md5 : Convert.ToHexString(MD5.HashData(p)).ToLowerInvariant() } });
+        }
         File.WriteAllText(Path.Combine(m_folder, "resourcelist.json"), LitJson.JsonMapper.ToJson(new Dictionary<string, object>
         {
-            { "Ret", ret }, { "Url", "http://127.0.0.1/app.apk" }, { "AllowLowVer", allowLow }, { "CurrentVer", "1.0.1" },
-            { "Version", new[] { new Dictionary<string, object> { { "Ver", ver }, { "Size", size ?? package.Length }, { "Url", string.Format("http://127.0.0.1:{0}/res.zip", m_port) }, { "md5", md5 } } } },
+            { "Ret", ret }, { "Url", "http://127.0.0.1/app.apk" }, { "AllowLowVer", allowLow }, { "CurrentVer", "1.0.1" }, { "Version", versions },
         }));
         m_server = new UpdateServer(m_folder, m_port);
         m_server.Start();
@@ -230,14 +236,14 @@ public class UpdateFlowTests : IDisposable
     }
 
     [Fact]
-    public void APackageWithCodeAsksForARestartInsteadOfLoadingTheGame()
+    public void CodeInAnEarlierPackageAsksForARestartInsteadOfLoadingTheGame()
     {
         var logged = new List<string>();
         Action<string, LogType> onLog = (text, type) => logged.Add(text);
         Debug.onLog += onLog;
         try
         {
-            Serve(Zip(("Android/notes.txt", Text("x")), ("dll/Game.dll", Text("code"))));
+            Serve(Zip(("Android/notes.txt", Text("x")), ("dll/Game.dll", Text("code"))), next: Zip(("Android/notes.txt", Text("y"))));
             Launch();
             World.RunUntil(() => TipShows("GMAE_UPDAGE_NEED_RESET"));
             Assert.True(World.Click("Update/PopupUpdateTip/Window/ButtonOK"));
