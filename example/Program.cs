@@ -83,5 +83,7 @@ public static class Program
             string line;
             if (lines.TryTake(out line, 33)) Run(line);
         }
+        // As the engine does on quit: threads still downloading do not keep the process up.
+        Environment.Exit(0);
     }
 }
