@@ -1,6 +1,6 @@
 // Store update SDK stand-in. What the store offers is a setting, GAME_STORE_UPDATE: the URL of the
 // newer app package. Unset, the check finds no update. Set, the check offers it (status 0, update
-// method 1, its size), and StartUpdate downloads it into persistent data in the background,
+// method 1), and StartUpdate downloads it into persistent data in the background,
 // reporting progress and then the state (0 done, 2 failed) on the main thread. No store app is
 // installed on this machine.
 using System;
@@ -32,29 +32,14 @@ namespace SDKManager
 
         static string StoreUpdateUrl { get { return Environment.GetEnvironmentVariable("GAME_STORE_UPDATE"); } }
 
-        /// <summary>Checks in the background and answers on the main thread.</summary>
+        /// <summary>Answers on the next frame, once the caller has set its handlers.</summary>
         public void Init()
         {
             string url = StoreUpdateUrl;
-            new Thread(() =>
+            PlayerLoop.RunOnMainThread(() =>
             {
-                int updateMethod = 0;
-                long size = 0;
-                if (!string.IsNullOrEmpty(url))
-                {
-                    updateMethod = 1;
-                    try
-                    {
-                        using (var response = s_client.GetAsync(url, HttpCompletionOption.ResponseHeadersRead).Result)
-                            size = response.Content.Headers.ContentLength ?? 0;
-                    }
-                    catch (Exception e) { Debug.LogWarning("store update size unknown: " + e.Message); }
-                }
-                PlayerLoop.RunOnMainThread(() =>
-                {
-                    if (OnCheckUpdateEvent != null) OnCheckUpdateEvent(size, string.Empty, 0, 0, url ?? string.Empty, updateMethod);
-                });
-            }) { IsBackground = true }.Start();
+                if (OnCheckUpdateEvent != null) OnCheckUpdateEvent(0, string.Empty, 0, 0, url ?? string.Empty, string.IsNullOrEmpty(url) ? 0 : 1);
+            });
         }
 
         /// <summary>The store is not installed on this device.</summary>
