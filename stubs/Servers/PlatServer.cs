@@ -28,7 +28,6 @@ public class PlatServer : IDisposable
     class Client
     {
         public TcpClient tcp;
-        public string account = string.Empty;
         public readonly Dictionary<uint, uint> watched = new Dictionary<uint, uint>();
     }
 
@@ -69,7 +68,6 @@ public class PlatServer : IDisposable
                 {
                     case MsgID.GatewaySecretKeyReqID:
                         var login = pack.Deserialize<GatewaySecretKeyReq>();
-                        client.account = login.account_id;
                         Console.WriteLine("login " + login.account_id);
                         Send(client, MsgID.GatewaySecretKeyRespID, new GatewaySecretKeyResp { account_id = login.account_id, result = 0, secret_key = (uint)new Random().Next() });
                         break;

@@ -151,12 +151,8 @@ namespace UnityEngine
         public static string GetString(string key, string defaultValue) { return Values.TryGetValue(key, out var v) ? v : defaultValue; }
         public static int GetInt(string key) { return GetInt(key, 0); }
         public static int GetInt(string key, int defaultValue) { return Values.TryGetValue(key, out var v) && int.TryParse(v, out var i) ? i : defaultValue; }
-        public static float GetFloat(string key, float defaultValue = 0) { return Values.TryGetValue(key, out var v) && float.TryParse(v, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var f) ? f : defaultValue; }
         public static void SetString(string key, string value) { Values[key] = value; Save(); }
         public static void SetInt(string key, int value) { SetString(key, value.ToString()); }
-        public static void SetFloat(string key, float value) { SetString(key, value.ToString(System.Globalization.CultureInfo.InvariantCulture)); }
-        public static bool HasKey(string key) { return Values.ContainsKey(key); }
-        public static void DeleteKey(string key) { Values.Remove(key); Save(); }
         public static void DeleteAll() { Values.Clear(); Save(); }
         public static void Save() { File.WriteAllLines(s_file ?? Path.Combine(Application.persistentDataPath, "prefs.txt"), Values.Select(kv => Escape(kv.Key) + "=" + Escape(kv.Value))); }
     }
