@@ -41,6 +41,7 @@ namespace Loader
 
         public void ClearEmpty()
         {
+            m_TaskCount -= (uint)m_LoadQueue.Count;
             m_RequestList.Clear();
             m_LoadQueue.Clear();
         }
@@ -243,6 +244,7 @@ namespace Loader
             List<CAsyncLoadRequest> list;
             if (m_RequestList.TryGetValue(resPath, out list))
             {
+                m_RequestList.Remove(resPath);
                 try
                 {
                     for (int i = 0; i < list.Count; ++i)
@@ -256,7 +258,6 @@ namespace Loader
                             Callback(resPath, list[i], allAssets);
                         }
                     }
-                    m_RequestList.Remove(resPath);
                 }
                 catch (Exception e)
                 {
@@ -286,6 +287,10 @@ namespace Loader
                     if (!Singleton<CResource>.Instance.CheckBundleIsExists(resPath))
                     {
                         AssetBundle refAb = AssetBundle.LoadFromFile(abPath);
+                        if (refAb == null)
+                        {
+                            continue;
+                        }
                         UnityEngine.Object[] abobjs = refAb.LoadAllAssets();
                         Singleton<CResource>.Instance.Add(resPath, abobjs, refAb, loadInfo.Tag);
                     }
@@ -372,6 +377,7 @@ namespace Loader
                 if (!string.IsNullOrEmpty(www.error))
                 {
                     Debug.LogError("WWW download:" + www.error + "  path :  " + www.url);
+                    this.OnAssetLoaded(loadInfo, null);
                 }
                 else
                 {

@@ -74,7 +74,7 @@ namespace Loader
             string extension = System.IO.Path.GetExtension(abPath);
             if (!string.IsNullOrEmpty(extension))
             {
-                return abPath.Replace(extension, string.Empty);
+                return abPath.Substring(0, abPath.Length - extension.Length);
             }
             return abPath;
         }
@@ -129,7 +129,7 @@ namespace Loader
             string resName = name;
             if (!string.IsNullOrEmpty(extension))
             {
-                resName = name.Replace(extension, string.Empty);
+                resName = name.Substring(0, name.Length - extension.Length);
             }
 
             return resName;

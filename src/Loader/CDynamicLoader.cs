@@ -185,6 +185,7 @@ namespace Loader
             {
                 asset = cachedAssetDic[name];
                 asset.touchTime = Time.realtimeSinceStartup;
+                cachedAssetDic[name] = asset;
                 return asset.asset as T;
             }
 
@@ -202,7 +203,7 @@ namespace Loader
                 var path = string.Format("{0}/{1}/{2}", Application.persistentDataPath, CCommonPath.AB_MANIFEST_NAME, bName);
                 assetBundle = AssetBundle.LoadFromFile(path);
 
-                if (!cachedBundleDic.ContainsKey(bName))
+                if (assetBundle != null && !cachedBundleDic.ContainsKey(bName))
                 {
                     BundleAccessInfo access;
                     access = new BundleAccessInfo();
@@ -218,7 +219,7 @@ namespace Loader
             {
                 // Loads the asset by the last path segment, for example "ui/icon" becomes "icon".
                 var assetName = name.Substring(name.LastIndexOf('/') + 1);
-                var unityAsset = assetBundle.LoadAsset(assetName);
+                var unityAsset = assetBundle.LoadAsset(assetName, typeof(T));
 
                 // A null result is cached too, so later calls return it from the cache until
                 // ClearCache runs.
@@ -266,6 +267,10 @@ namespace Loader
                         BundleAccessInfo access = new BundleAccessInfo();
                         path = string.Format("{0}/{1}/{2}", Application.persistentDataPath, CCommonPath.AB_MANIFEST_NAME, depName);
                         access.bundle = AssetBundle.LoadFromFile(path);
+                        if (access.bundle == null)
+                        {
+                            continue;
+                        }
                         access.touchTime = Time.realtimeSinceStartup;
                         access.isDependency = true;
                         cachedBundleDic.Add(depName, access);

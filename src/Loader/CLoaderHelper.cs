@@ -370,6 +370,7 @@ namespace Loader
             {
                 Debug.LogError("加载截图出错！" + www.error);
             }
+            www.Dispose();
 
         }
 

@@ -162,8 +162,7 @@ namespace Loader
         }
 
         /// <summary>
-        /// An entry found without an asset array is removed from the cache, whatever else it holds,
-        /// and null is returned.
+        /// An entry found without an asset array gives null and stays cached for what else it holds.
         /// </summary>
         public Object[] GetAllAsset(string resPath)
         {
@@ -174,7 +173,7 @@ namespace Loader
                 {
                     return cache.AllAssets;
                 }
-                else
+                else if (cache == null)
                 {
                     m_CacheList.Remove(resPath);
                 }
@@ -226,12 +225,12 @@ namespace Loader
             {
                 CAssetCache cache = m_CacheList[resPath];
                 // A bundle that has already been unloaded reads as false here, so its stale entry
-                // is dropped.
+                // is dropped unless it still holds assets.
                 if (cache != null && cache.Ab)
                 {
                     return cache.Ab;
                 }
-                else
+                else if (cache == null || (cache.Asset == null && cache.AllAssets == null))
                 {
                     m_CacheList.Remove(resPath);
                 }
@@ -344,13 +343,14 @@ namespace Loader
             }
 
             // Cached dependencies from the manifest are cleared before the bundle itself.
-            // Dependencies that are not cached are skipped.
+            // Dependencies that are not cached, or that another cached entry still depends on,
+            // are skipped.
             string[] dependencies = CloaderManager.Instance.Manifes.GetAllDependencies(CCommonPath.GetAbName(resPath));
             for(int j = 0, jmax = dependencies.Length; j < jmax; j++)
             {
                 string itemPath = CCommonPath.GetResPathFromAbPath(dependencies[j]);
                 var caitem = GetAssetCache(itemPath);
-                if(caitem == null)
+                if(caitem == null || IsDependencyOfOther(dependencies[j], resPath))
                 {
                     continue;
                 }
@@ -358,6 +358,22 @@ namespace Loader
                 Clear(itemPath);
             }
             Clear(resPath);
+        }
+
+        /// <summary>
+        /// Whether a cached entry other than resPath lists the bundle abName among its dependencies.
+        /// </summary>
+        private bool IsDependencyOfOther(string abName, string resPath)
+        {
+            foreach (string key in m_CacheList.Keys)
+            {
+                if (!string.Equals(key, resPath, System.StringComparison.OrdinalIgnoreCase)
+                    && System.Array.IndexOf(CloaderManager.Instance.Manifes.GetAllDependencies(CCommonPath.GetAbName(key)), abName) >= 0)
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         /// <summary>

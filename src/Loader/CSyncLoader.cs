@@ -72,7 +72,7 @@ namespace Loader
                 return null;
             }
             AssetBundle ab = Singleton<CResource>.Instance.GetAssetBundle(resPath);
-            bool isAcInDependencies = false;
+            bool isAcInDependencies = ab ? true : false;
             if (ab == null)
             {
                 ab = LoadBundle(resPath,out isAcInDependencies, tag);
@@ -98,7 +98,8 @@ namespace Loader
             }
 
             // With isCacheAb the bundle stays in CResource for later calls. Otherwise a bundle
-            // loaded here is unloaded, and its objects are kept unless none were found.
+            // loaded here (not one already cached) is unloaded, and its objects are kept unless
+            // none were found.
             if (isCacheAb)
             {
                 Singleton<CResource>.Instance.Add(resPath, ab,tag);
@@ -128,7 +129,7 @@ namespace Loader
             if (ab != null)
             {
                 string resName = CCommonPath.GetResName(resPath);
-                obj = ab.LoadAsset(resName);
+                obj = ab.LoadAsset(resName, typeof(T));
                 if (obj != null)
                 {
                     Singleton<CResource>.Instance.Add(resPath, obj, tag);
@@ -171,6 +172,10 @@ namespace Loader
                         if (Singleton<CResource>.Instance.CheckBundleIsExists(dependencyResPath) == false)
                         {
                             var dependencyAb = AssetBundle.LoadFromFile(dependencyFullPath);
+                            if (dependencyAb == null)
+                            {
+                                continue;
+                            }
                             var dependencyAbObjs = dependencyAb.LoadAllAssets();
                             Singleton<CResource>.Instance.Add(dependencyResPath, dependencyAbObjs, dependencyAb, tag);
                         }

@@ -17,6 +17,7 @@ namespace Loader
             // Instance find it filled.
             AssetBundle ab = AssetBundle.LoadFromFile(CCommonPath.AB_MANIFEST_PATH);
             Manifes = ab.LoadAsset("AssetBundleManifest") as AssetBundleManifest;
+            ab.Unload(false);
             Instance = this;
             DontDestroyOnLoad(gameObject);
         }

@@ -20,12 +20,18 @@ public class LoaderTests : IDisposable
     public LoaderTests()
     {
         World.Reset();
-        Write(Ab("Android"), UpdateFlowTests.Zip(("AssetBundleManifest", Bytes("ui/panel.ab: ui/common.ab\n"))));
+        Write(Ab("Android"), UpdateFlowTests.Zip(("AssetBundleManifest", Bytes("ui/panel.ab: ui/common.ab\nui/dialog.ab: ui/common.ab\n"))));
         Write(Ab("ui/panel.ab"), UpdateFlowTests.Zip(("Panel.prefab", Bytes(".: UIPanel\nGrid: UIGrid\n"))));
+        Write(Ab("ui/dialog.ab"), UpdateFlowTests.Zip(("Dialog.prefab", Bytes(".: UIPanel\n"))));
         Write(Ab("ui/common.ab"), UpdateFlowTests.Zip(("common.txt", Bytes("shared"))));
         Write(Ab("ui/icons.ab"), UpdateFlowTests.Zip(("a.txt", Bytes("a")), ("b.txt", Bytes("b"))));
-        Write(Ab("bundlemap.map.txt"), Bytes("BundleCount:1\ndyn/stars.ab\nAsset:1\n assets/resources/dyn/star.png\nDep:0\n"));
-        Write(Ab("dyn/stars.ab"), UpdateFlowTests.Zip(("star.png", new byte[] { 1 })));
+        Write(Ab("bundlemap.map.txt"), Bytes("BundleCount:4\ndyn/stars.ab\nAsset:1\n assets/resources/dyn/star.png\nDep:0\n" +
+            "dyn/broken.ab\nAsset:1\n assets/resources/dyn/comet.png\nDep:0\ndyn/planets.ab\nAsset:1\n assets/resources/dyn/mars.png\nDep:1\n dyn/absent.ab\n" +
+            "dyn/absent.ab\nAsset:1\n assets/resources/dyn/pluto.png\nDep:0\n"));
+        // A text asset shares the star's name: a texture asked for is the texture.
+        Write(Ab("dyn/stars.ab"), UpdateFlowTests.Zip(("star.txt", Bytes("note")), ("star.png", new byte[] { 1 })));
+        Write(Ab("dyn/broken.ab"), Bytes("not a bundle"));
+        Write(Ab("dyn/planets.ab"), UpdateFlowTests.Zip(("mars.png", new byte[] { 1 })));
         UnityEngine.SceneManagement.SceneManager.LoadScene("Startup");
         World.Frames(1);
     }
@@ -68,8 +74,16 @@ public class LoaderTests : IDisposable
         Assert.Null(Cache.GetAssetBundle("ui/panel"));
         Assert.Equal("a", Loader.LoadAsset<TextAsset>("ui/icons", "a", ResourceTag.PARTICLE, true).text);
         Assert.NotNull(Cache.GetAssetBundle("ui/icons"));
+        // A kept bundle stays kept through loads that do not ask to keep it.
+        Assert.Equal("b", Loader.LoadAsset<TextAsset>("ui/icons", "b", ResourceTag.PARTICLE).text);
+        Assert.NotNull(Cache.GetAssetBundle("ui/icons"));
         Assert.Equal(2, Loader.LoadAllAssets<TextAsset>("ui/icons", ResourceTag.PARTICLE).Length);
+        Assert.NotNull(Cache.GetAssetBundle("ui/icons"));
         Assert.Null(Loader.LoadAsset<TextAsset>("ui/icons", "zzz", ResourceTag.PARTICLE));
+
+        // A name shared by assets of two types gives the one of the type asked for.
+        Write(Ab("ui/mixed.ab"), UpdateFlowTests.Zip(("mixed.txt", Bytes("x")), ("mixed.prefab", Bytes(".: UIPanel\n"))));
+        Assert.Equal("mixed", Loader.LoadGameObject("ui/mixed", ResourceTag.PARTICLE).name);
     }
 
     [Fact]
@@ -89,6 +103,12 @@ public class LoaderTests : IDisposable
         bool heard = false;
         Loader.LoadAsset<TextAsset>("ui/icons", ResourceTag.PARTICLE, (context, obj) => heard = obj == null, null);
         World.RunUntil(() => heard);
+
+        // A bundle that fails to load is still called back, with null, and frees its path.
+        bool failed = false;
+        Loader.LoadAsset<GameObject>("ui/absent", ResourceTag.PARTICLE, (context, obj) => failed = obj == null, null);
+        World.RunUntil(() => failed);
+        Assert.False(Loader.CheckLoadRequestListIsExists("ui/absent"));
 
         UnityEngine.Object[] all = null;
         Loader.LoadAllAssets<TextAsset>("ui/icons", ResourceTag.PARTICLE, (context, objs) => all = objs);
@@ -140,6 +160,11 @@ public class LoaderTests : IDisposable
         System.Threading.Thread.Sleep(1200);
         World.Frames(1);
         Assert.Empty(bundles);
+
+        // A bundle that does not load is not kept; a dependency that is missing does not stop the asset.
+        Assert.Null(Loader.LoadAsset<Texture2D>("dyn/comet", ResourceTag.PARTICLE));
+        Assert.Empty(bundles);
+        Assert.Equal("mars", Loader.LoadAsset<Texture2D>("dyn/mars", ResourceTag.PARTICLE).name);
     }
 
     [Fact]
@@ -163,13 +188,22 @@ public class LoaderTests : IDisposable
         World.Frames(1);
         Assert.False(a);
 
-        // An entry without an asset array is dropped when one is asked for.
-        Cache.Add("x/d", b, ResourceTag.PARTICLE);
+        // An entry asked for what it does not hold keeps what it holds.
+        var d = new TextAsset("d", new byte[0]);
+        Cache.Add("x/d", d, ResourceTag.PARTICLE);
         Assert.Null(Cache.GetAllAsset("x/d"));
-        Assert.False(Cache.CheckBundleIsExists("x/d"));
+        Assert.Same(d, Cache.GetAsset("x/d"));
+
+        // A dependency that another cached bundle still uses stays until that one goes too.
+        CCommonPath.IS_DEV = false;
+        Loader.LoadGameObject("ui/panel", ResourceTag.PARTICLE);
+        Loader.LoadGameObject("ui/dialog", ResourceTag.PARTICLE);
+        Cache.UnloadUnusedAssets("ui/panel");
+        Assert.True(Cache.CheckBundleIsExists("ui/common"));
+        Cache.UnloadUnusedAssets("ui/dialog");
+        Assert.False(Cache.CheckBundleIsExists("ui/common"));
 
         // Nothing is unloaded while a load request for the path is listed.
-        CCommonPath.IS_DEV = false;
         Loader.LoadAsset<GameObject>("ui/panel", ResourceTag.PARTICLE, (ctx, o) => { });
         Cache.Add("ui/panel", new TextAsset("p", new byte[0]), ResourceTag.PARTICLE);
         Cache.UnloadUnusedAssets("ui/panel");
