@@ -105,7 +105,7 @@ public class AnimationEventReceive : MonoBehaviour
                 // A {0} in the bind point name becomes "Bip001".
                 Transform bindPointPT = GameUtils.FindChildRecursive(msi.playerModel.gameObject.transform, string.Format(bindPointName, "Bip001"));
                 Object obj = Singleton<ResourceLoadManager>.Instance.GetResources(effectPath, true, ResourceTag.PARTICLE);
-                if (obj == null)
+                if (obj == null || bindPointPT == null)
                 {
                     continue;
                 }

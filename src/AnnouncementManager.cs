@@ -110,14 +110,14 @@ public class AnnouncementManager : Singleton<AnnouncementManager>
     public void AnnouncementHandler(fogs.proto.msg.NoticeToClient resp)
     {
 
-        // Braces mark an item id; the greedy pattern takes everything from the first to the last
-        // brace, and the text inside must parse as an unsigned integer or uint.Parse throws.
+        // Braces mark an item id; each pair is matched on its own, and the text inside must parse
+        // as an unsigned integer or uint.Parse throws.
         if (Regex.IsMatch(resp.content, "{.*}"))
         {
             string Scontext = resp.content;
-            Regex regex = new Regex(@"(?<replaceStr>{.*})");
+            Regex regex = new Regex(@"(?<replaceStr>{.*?})");
 
-            foreach (var mg in regex.Match(resp.content).Groups)
+            foreach (var mg in regex.Matches(resp.content))
             {
                 string matchValue = mg.ToString();
                 string replaceStr = matchValue.Substring(1, matchValue.Length - 2);
@@ -134,8 +134,8 @@ public class AnnouncementManager : Singleton<AnnouncementManager>
             resp.content = Scontext;
         }
 
-        // A leading "#" is stripped; empty content would throw here.
-        if (resp.content.Substring(0, 1) == "#")
+        // A leading "#" is stripped.
+        if (resp.content.StartsWith("#"))
         {
             resp.content = resp.content.Substring(1, resp.content.Length - 1);
         }

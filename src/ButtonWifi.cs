@@ -196,6 +196,8 @@ public class ButtonWifi : MonoBehaviour
 
             //统计FPS率
             double TimeFPS = accum / frames;
+            accum = 0;
+            frames = 0;
             // Averages above 35 or at most 0 fall in no frame bucket.
             if (TimeFPS > 0 && TimeFPS <= 10)
             {

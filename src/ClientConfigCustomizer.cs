@@ -204,9 +204,10 @@ public class ClientConfigCustomizer : ConfigManager.ICustomizer, ConfigBase.ICon
 
     KeyValuePair<string, string> ConfigBase.IConfigLoader.LoadText(string file)
     {
-        // LoadAsset only logs a missing file and returns null, so GetMD5 then fails on the null
-        // asset.
+        // LoadAsset only logs a missing file and returns null; the file then reads as absent.
         var asset = LoadAsset(file);
+        if (asset == null)
+            return new KeyValuePair<string, string>();
         string md5 = GetMD5(asset);
         // Key is the file text and Value is the hash of its bytes.
         return new KeyValuePair<string, string>(asset.text, md5);
@@ -215,6 +216,8 @@ public class ClientConfigCustomizer : ConfigManager.ICustomizer, ConfigBase.ICon
     KeyValuePair<byte[], string> ConfigBase.IConfigLoader.LoadBytes(string file)
     {
         var asset = LoadAsset(file);
+        if (asset == null)
+            return new KeyValuePair<byte[], string>();
         string md5 = GetMD5(asset);
         return new KeyValuePair<byte[], string>(asset.bytes, md5);
     }
@@ -241,7 +244,7 @@ public class ClientConfigCustomizer : ConfigManager.ICustomizer, ConfigBase.ICon
     {
         // The 16 hash bytes become 32 lowercase hex characters. "x2" pads each byte, so 10 becomes
         // "0a".
-        MD5 md5 = MD5.Create();
+        using MD5 md5 = MD5.Create();
         byte[] md5Bytes = md5.ComputeHash(asset.bytes);
         StringBuilder sb = new StringBuilder();
         for (int i = 0; i < md5Bytes.Length; i++)

@@ -42,6 +42,7 @@ public class ConfigTest : MonoBehaviour
             Singleton<ConfigManager>.Instance.PrintMemoryUsage(sw);
             sw.Flush();
             fileStream.Flush();
+            sw.Close();
         }
     }
 

@@ -18,7 +18,7 @@ public class FDItem
         _gender = item.getGender();
         _isDressOn = item.isDressOn();
         _isTry = false;
-        _isExpired = item.isInDate();
+        _isExpired = !item.isInDate();
         _fashionID = item._fashionID;
     }
 }

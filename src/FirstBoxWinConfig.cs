@@ -34,10 +34,9 @@ public class FirstBoxWinConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", "EffectLevel");
             return;
         }
-        // Empty header cells are dropped but data cells are not. titles[j] lines up with
-        // elements[j] only if the header has no empty cells and no row has more fields than there
-        // are titles.
-        string[] titles = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        // Header and data cells are split alike, so titles[j] lines up with elements[j]; fields
+        // past the last title are ignored.
+        string[] titles = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, imax = lines.Length; i < imax; ++i)
         {
             if (string.IsNullOrEmpty(lines[i]))
@@ -47,7 +46,7 @@ public class FirstBoxWinConfig : ConfigBase
             string[] elements = lines[i].Split(new string[] { "\t" }, StringSplitOptions.None);
             bool parseLine = true;
             FirstWinEffectLevelInfo info = new FirstWinEffectLevelInfo();
-            for (int j = 0, jmax = elements.Length; j < jmax; ++j)
+            for (int j = 0, jmax = elements.Length; j < jmax && j < titles.Length; ++j)
             {
                 uint tmp = 0;
                 string elementName = titles[j];
@@ -103,7 +102,7 @@ public class FirstBoxWinConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", "FirstBoxWin");
             return;
         }
-        string[] titles = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] titles = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, imax = lines.Length; i < imax; ++i)
         {
             if (string.IsNullOrEmpty(lines[i]))
@@ -113,7 +112,7 @@ public class FirstBoxWinConfig : ConfigBase
             string[] elements = lines[i].Split(new string[] { "\t" }, StringSplitOptions.None);
             bool parseLine = true;
             FirstWinBoxData data = new FirstWinBoxData();
-            for (int j = 0, jmax = elements.Length; j < jmax; ++j)
+            for (int j = 0, jmax = elements.Length; j < jmax && j < titles.Length; ++j)
             {
                 uint tmp = 0;
                 string elementName = titles[j];

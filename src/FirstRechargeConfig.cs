@@ -90,7 +90,7 @@ public class FirstRechargeDataConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}读取失败，请检查配置！", name);
             return;
         }
-        string[] titles = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] titles = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, imax = lines.Length; i < imax; ++i)
         {
             if (string.IsNullOrEmpty(lines[i]))
@@ -100,9 +100,8 @@ public class FirstRechargeDataConfig : ConfigBase
             FirstRecharge vo = new FirstRecharge();
             string[] elements = lines[i].Split(new string[] { "\t" }, StringSplitOptions.None);
             bool parseLine = true;
-            // Bounded by the header, so every row needs at least as many tab fields as there are
-            // titles.
-            for (int j = 0; j < titles.Length; ++j)
+            // Bounded by the header and the row, so a short row keeps its defaults.
+            for (int j = 0; j < titles.Length && j < elements.Length; ++j)
             {
                 string elementName = titles[j];
                 string elementValue = elements[j];
@@ -154,8 +153,8 @@ public class FirstRechargeDataConfig : ConfigBase
             {   
                 string temp = item.Value.atlas;
                 // Only atlas values containing '@' count as found: "a@b" returns {"a","b"}. A
-                // value without '@' falls through to the null return.
-                if(temp.Contains("@"))
+                // missing value or one without '@' falls through to the null return.
+                if(temp != null && temp.Contains("@"))
                 {
                    string[] res = temp.Split('@');
                     return res;

@@ -130,7 +130,7 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
 
     /// <summary>
     /// Type 0 means none and returns early. The spinner is shown before the unit id check, and an
-    /// empty unit id returns without stopping it.
+    /// empty unit id stops it again before returning.
     /// </summary>
     public void LoadRBvideo(uint vtype = VedioNoneType)
     {
@@ -152,6 +152,7 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
         if (string.IsNullOrEmpty(unitId))
         {
             Debug.Log("unit_id is empty or null");
+            UIManager.Instance.m_uiWait.StopWait();
             return;
         }
 

@@ -86,6 +86,7 @@ public class TweenNumber : MonoBehaviour
 		}else{
 			// onFinish runs on the tick after the target is reached, then playing stops.
 			EventDelegate.Execute(onFinish);
+			curValue = _targetValue;
 			label.text = prefix + _targetValue.ToString () + suffix;
 			_playing = false;
 		}

@@ -423,8 +423,12 @@ public class VersionUpdateManager : Singleton<VersionUpdateManager>
                     resVersionInfo.md5Str = itemDataInfo["md5"].ToString();
                 }
             }
-            m_NeedLoadResVerList.Add(resVersionInfo);
+            if (resVersionInfo.ResVer > GlobalConst.ResVersion)
+            {
+                m_NeedLoadResVerList.Add(resVersionInfo);
+            }
         }
+        m_NeedLoadResVerList.Sort(new ResVersionInfoComparer());
         if (retErrorConfig)
         {
             m_NeedLoadResVerList.Clear();
@@ -753,7 +757,7 @@ public class VersionUpdateManager : Singleton<VersionUpdateManager>
 				size += m_NeedLoadResVerList[i].ZipSize;
             }
         }
-		float fileLength = (size/1024/1024);
+		float fileLength = (size/1024f/1024f);
         return fileLength;
     }
 

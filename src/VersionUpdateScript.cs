@@ -33,6 +33,7 @@ public class VersionUpdateScript : MonoBehaviour
     private bool m_IsShowUpdateProgressBar;
     private TipsMessage messageType;
     private string m_TipsMessage = String.Empty;
+    private readonly object m_TipsLock = new object();
     private bool m_IsShowUpdateCheckingTips = true;
 
     private readonly int CHECK_WIFISATE_RES_SIZE = 10; // mb
@@ -53,7 +54,7 @@ public class VersionUpdateScript : MonoBehaviour
         Debug.Log("mxdy version update script awake end");
     }
 
-    void OnDestory()
+    void OnDestroy()
     {
         var uis = gameObject.GetComponentsInChildren<UISprite>();
         for (int i = 0; i < uis.Length; i++)
@@ -210,7 +211,7 @@ public class VersionUpdateScript : MonoBehaviour
 
         if (m_CheckingTipsGo.activeSelf)
         {
-            lock (m_TipsMessage)
+            lock (m_TipsLock)
             {
                 m_CheckingTipsLbl.text = m_TipsMessage;
             }
@@ -311,7 +312,7 @@ public class VersionUpdateScript : MonoBehaviour
 
     private void UpdateCheckingTips(string tips)
     {
-        lock (m_TipsMessage)
+        lock (m_TipsLock)
         {
             m_TipsMessage = tips;
         }

@@ -331,6 +331,7 @@ namespace SDKManager
                     touristIcon.onClick.Add(new EventDelegate(this.TouristLogin));
                     googleIcon.onClick.Add(new EventDelegate(this.GoogleLogin));
                     gcIcon.onClick.Add(new EventDelegate(this.GameCenterLogin));
+                    LoginButtons.AddRange(new UIButton[] { FbIcon, touristIcon, googleIcon, gcIcon });
                     touristIcon.gameObject.SetActive(false);
                     googleIcon.gameObject.SetActive(true);
                     FbIcon.gameObject.SetActive(true);
@@ -396,8 +397,7 @@ namespace SDKManager
         }
 
         /// <summary>
-        /// On iPhone a channel string that is missing or not a number gives 1001. When TryParse
-        /// fails it writes 0 to ret, so a non-numeric string returns 0, not 1001. Every other
+        /// On iPhone a channel string that is missing or not a number gives 1001. Every other
         /// platform returns 1206.
         /// </summary>
         public uint GetRegisterChannelId()
@@ -409,7 +409,8 @@ namespace SDKManager
                 var strChannelId = WGPlatform.Instance.WGGetRegisterChannelId();
                 if (!string.IsNullOrEmpty(strChannelId))
                 {
-                    uint.TryParse(strChannelId, out ret);
+                    if (!uint.TryParse(strChannelId, out ret))
+                        ret = 1001;
                 }
 
                 return ret;
@@ -570,10 +571,10 @@ namespace SDKManager
                 int now = 0;
                 DateTime nowDatetime = DateTime.Now;
 
-                // DateTime.Second is only 0–59, so neither interval test can exceed 1800. The else
-                // branch always runs and checkDelta is set past the 15-second threshold, so the
-                // next Update resets it.
-                now = nowDatetime.Second;
+                // Whole seconds, wrapped at Int32.MaxValue as the second test expects. Within the
+                // relogin interval checkDelta is set past the 15-second threshold, so the next
+                // Update resets it.
+                now = (int)(nowDatetime.Ticks / TimeSpan.TicksPerSecond % Int32.MaxValue);
                 if ((now > enterBackgroundTime && now - enterBackgroundTime > backgroundReloginInterval)
                     || (now<enterBackgroundTime && now + Int32.MaxValue - enterBackgroundTime> backgroundReloginInterval )
                     )
@@ -587,7 +588,7 @@ namespace SDKManager
             }
             else//foreground to backgroud
             {
-                enterBackgroundTime = DateTime.Now.Second;
+                enterBackgroundTime = (int)(DateTime.Now.Ticks / TimeSpan.TicksPerSecond % Int32.MaxValue);
             }
         }
 

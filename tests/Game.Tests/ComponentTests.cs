@@ -248,7 +248,7 @@ public class ComponentTests : IDisposable
         Assert.Equal(501u, item._fashionID);
         Assert.Equal(1u, item._gender);
         Assert.True(item._isDressOn);
-        Assert.True(item._isExpired);
+        Assert.False(item._isExpired);
         Assert.False(item._isTry);
     }
 

@@ -40,10 +40,11 @@ public class ConfigTests : IDisposable
         public void OnComplete() { completes++; }
     }
 
-    static T Parse<T>(string file, string text) where T : ConfigBase, new()
+    static T Parse<T>(string file, string text, string file2 = null, string text2 = null) where T : ConfigBase, new()
     {
         var loader = new TextLoader();
         loader.files[file] = text;
+        if (file2 != null) loader.files[file2] = text2;
         var manager = new ConfigManager();
         manager.Init(loader, loader);
         manager.RegisterConfig<T>(EnumConfigGroup.InBg);
@@ -164,9 +165,10 @@ public class ConfigTests : IDisposable
         Assert.Equal(11u, recharge.GetAwardPackId(1));
         Assert.Equal(2u, recharge.GetNextId(1));
         Assert.Equal(0u, recharge.GetNextId(9));
-        // The first text row of an id wins.
-        var text = Parse<FirstRechargeDataConfig>("RechargeTask", "id\tcurrent_price\r\n5\t1\r\n5\t2\r\n");
+        // The first text row of an id wins; a short row keeps its defaults.
+        var text = Parse<FirstRechargeDataConfig>("RechargeTask", "id\tcurrent_price\r\n5\t1\r\n5\t2\r\n6\r\n");
         Assert.Equal(1u, text.GetAwardPackId(5));
+        Assert.True(text.firstRechargeConfig.ContainsKey(6));
 
         GlobalConst.IS_READ_TXT_CONFIG = false;
         var xml = Parse<FirstRechargeDataConfig>("RechargeTask",
@@ -212,6 +214,12 @@ public class ConfigTests : IDisposable
         Assert.Equal(2L, Convert.ToInt64(FirstBoxWinConfig.GetFirstWinEffectConfig(1001, 10)["level"]));
         Assert.Equal(2L, Convert.ToInt64(FirstBoxWinConfig.GetFirstWinEffectConfig(1001, 99)["level"]));
         Assert.Null(FirstBoxWinConfig.GetFirstWinEffectConfig(1001, 100));
+
+        // An empty header cell or a trailing tab leaves the columns in line.
+        var parsed = Parse<FirstBoxWinConfig>("FirstBoxWin", "id\t\twin_count\r\n7\tx\t4\t\r\n", "EffectLevel", "goodsid\tcountrange\teffectLevel\r\n1001\t1&2\t3\t\r\n");
+        var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+        Assert.Equal(4u, ((List<FirstWinBoxData>)typeof(FirstBoxWinConfig).GetField("FirstBoxWinDataConfig", flags).GetValue(parsed))[0].win_count);
+        Assert.Equal(3u, ((List<FirstWinEffectLevelInfo>)typeof(FirstBoxWinConfig).GetField("FirstWinEffectLevelConfig", flags).GetValue(parsed))[0].level);
 
         // A goods row is the bound fogs.proto.config type, its fields read from Lua.
         var goods = LuaScriptMgr.Instance.lua.DoString(@"

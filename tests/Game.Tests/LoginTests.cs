@@ -157,6 +157,7 @@ public class LoginTests : IDisposable
     public void EnablingTheLoginButtonsSkipsDestroyedOnes()
     {
         var buttons = (System.Collections.Generic.List<UIButton>)typeof(LoginManager).GetField("LoginButtons", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Login);
+        int listed = buttons.Count;
         var gone = new GameObject("gone").AddComponent<UIButton>();
         var kept = new GameObject("kept").AddComponent<UIButton>();
         buttons.Add(gone);
@@ -164,7 +165,7 @@ public class LoginTests : IDisposable
         UnityEngine.Object.DestroyImmediate(gone.gameObject);
         Login.EnableLoginButton = false;
         Assert.False(kept.enabled);
-        Assert.Equal(2, buttons.Count);
+        Assert.Equal(listed + 2, buttons.Count);
         Login.EnableLoginButton = true;
         Assert.True(kept.enabled);
     }

@@ -132,7 +132,7 @@ public class NetworkTests : IDisposable
             ads.LoadRBvideo(1);
             World.Frames(2);
             Assert.False(loaded);
-            Assert.True(UIManager.Instance.m_uiWait.IsShowing);
+            Assert.False(UIManager.Instance.m_uiWait.IsShowing);
         }
         finally { language["AdmobUnitAndroid"] = unit; }
     }

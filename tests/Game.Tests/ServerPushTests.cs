@@ -39,7 +39,7 @@ public class ServerPushTests : IDisposable
         {
             plat.PushNotice("#Won {1001}!");
             plat.PushNotice("Second");
-            plat.PushNotice("Prize {9999} waits");
+            plat.PushNotice("Prize {9999} or {1002} waits");
             World.RunUntil(() => World.Text(Bar) == "Won Diamond!");
             World.RunUntil(() => Announcements.GetCount() == 3);
             var chat = Singleton<MainPlayer>.Instance.WorldChatList;
@@ -50,7 +50,7 @@ public class ServerPushTests : IDisposable
             Assert.Equal("Won Diamond!", chat[0].info.content);
             Assert.Equal((uint)ChatType.CHAT_BROADCAST, chat[0].type);
             Time.Skip(30);
-            World.RunUntil(() => World.Text(Bar) == "Prize  waits");
+            World.RunUntil(() => World.Text(Bar) == "Prize  or Gold waits");
             Time.Skip(30);
             World.RunUntil(() => chat.Count == 3);
             Assert.Equal(0, Announcements.GetCount());

@@ -166,6 +166,22 @@ public class UpdateFlowTests : IDisposable
         Assert.Equal(1, GlobalConst.ResVersion);
         Assert.Contains(progress, v => v > 0);
         Assert.False(Directory.Exists(Path.Combine(World.Persistent, "update")));
+
+        // Packages listed out of order are applied in version order; one already applied is not fetched.
+        m_server.Dispose();
+        Again();
+        Serve(Zip(("Android/notes.txt", Text("package 3"))), ver: "1.0.1.0.3", next: Zip(("Android/notes.txt", Text("package 2")), ("Android/two.txt", Text("2"))));
+        Launch();
+        World.RunUntil(() => GameSystem.Instance != null);
+        Assert.Equal("package 3", File.ReadAllText(PersistentFile("notes.txt")));
+        Assert.Equal(3, GlobalConst.ResVersion);
+        Again();
+        Directory.CreateDirectory(PersistentFile(""));
+        File.WriteAllText(PersistentFile("version.txt"), "2");
+        Launch();
+        World.RunUntil(() => GameSystem.Instance != null);
+        Assert.False(File.Exists(PersistentFile("two.txt")));
+        Assert.Equal("3", File.ReadAllText(PersistentFile("version.txt")));
     }
 
     [Fact]
