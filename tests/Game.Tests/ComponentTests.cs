@@ -4,7 +4,7 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 37–44: the scene components and helpers, run by the engine stand-in.</summary>
+/// <summary>The scene components and helpers, run by the engine stand-in.</summary>
 public class ComponentTests : IDisposable
 {
     public ComponentTests() { World.Reset(); }

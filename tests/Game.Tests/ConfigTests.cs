@@ -8,7 +8,7 @@ using System.Text;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 13–20: the tables as the game root loads them, and their lookups.</summary>
+/// <summary>The tables as the game root loads them, and their lookups.</summary>
 public class ConfigTests : IDisposable
 {
     public ConfigTests()

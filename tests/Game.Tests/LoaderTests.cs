@@ -8,7 +8,7 @@ using Loader;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 21–28: CLoaderHelper in dev mode and over bundles, as the game root joins it.</summary>
+/// <summary>CLoaderHelper in dev mode and over bundles, as the game root joins it.</summary>
 public class LoaderTests : IDisposable
 {
     static string Ab(string name) { return Path.Combine(World.Persistent, "Android", name); }

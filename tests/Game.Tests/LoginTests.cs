@@ -3,7 +3,7 @@ using SDKManager;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 8–12: the Startup scene's login screen, the SDK panel and the account details.</summary>
+/// <summary>The Startup scene's login screen, the SDK panel and the account details.</summary>
 public class LoginTests : IDisposable
 {
     const string Panel = "UILogin(Clone)/MSDKLogin(Clone)";

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 29: the binder binds a type on its first use from Lua, in the state the program starts.</summary>
+/// <summary>The binder binds a type on its first use from Lua, in the state the program starts.</summary>
 public class LuaTests : IDisposable
 {
     public LuaTests()

@@ -4,7 +4,7 @@ using fogs.proto.msg;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 32, 33, 36: the ping indicator, rewarded video against the plat server, voice rooms.</summary>
+/// <summary>The ping indicator, rewarded video against the plat server, voice rooms.</summary>
 public class NetworkTests : IDisposable
 {
     const string Wifi = "Startup/UIRoot/Wifi";

@@ -4,7 +4,7 @@ using fogs.proto.msg;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 30, 31, 34, 35: notices and analytics marks pushed by the plat server.</summary>
+/// <summary>Notices and analytics marks pushed by the plat server.</summary>
 public class ServerPushTests : IDisposable
 {
     public ServerPushTests() { World.Reset(); }

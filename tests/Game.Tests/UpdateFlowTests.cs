@@ -7,7 +7,7 @@ using System.Security.Cryptography;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 1–7: the update screen as the program starts it, against the update server stand-in.</summary>
+/// <summary>The update screen as the program starts it, against the update server stand-in.</summary>
 public class UpdateFlowTests : IDisposable
 {
     readonly string m_folder = Directory.CreateTempSubdirectory("update-").FullName;
