@@ -72,7 +72,7 @@ public class AnimationEventReceive : MonoBehaviour
             if (items.Length == 2)
             {
                 string effectName = items[1];
-                bool isPlayerEffect = items[0] == "1" ? true : false;
+                bool isPlayerEffect = items[0] == "1";
 
                 // Flag "1" marks an effect that stays on the model, so a repeated event must not
                 // stack a copy.
@@ -172,7 +172,7 @@ public class AnimationEventReceive : MonoBehaviour
             if (items.Length == 2)
             {
                 string effectName = items[1];
-                bool isPlayerEffect = items[0] == "1" ? true : false;
+                bool isPlayerEffect = items[0] == "1";
                 // Effects flagged "1" outlive the animation and are never removed here.
                 if (isPlayerEffect)
                 {

@@ -28,7 +28,7 @@ public class ButtonWifi : MonoBehaviour
         pingGap = int.Parse(Singleton<ConfigManager>.Instance.GetConfig<CommonConfig>().GetString("gPingWaveGap"));
         cGreen = new Color(0f, 1f, 0f, 1f);
         // Yellow given as byte channels over 255.
-        cYellow = new Color((float)0xff / (float)0xff, (float)0xeb / (float)0xff, (float)0x04 / (float)0xff, 1f);
+        cYellow = new Color((float)0xff / 0xff, (float)0xeb / 0xff, (float)0x04 / 0xff, 1f);
         cRed = new Color(1f, 0f, 0f, 1f);
         uiIcon.gameObject.SetActive(false);
         uiMs.gameObject.SetActive(false);

@@ -43,7 +43,7 @@ public class GameObjectPlaceholder : MonoBehaviour
 		// Stops a second spawn when both Awake and Replace(GameObject) call this.
 		if (!isReplaced)
 		{
-			GameObject obj = GameObject.Instantiate(prefab) as GameObject;
+			GameObject obj = GameObject.Instantiate(prefab);
 
 			// set name
 			obj.name = this.gameObject.name;

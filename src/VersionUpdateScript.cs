@@ -338,7 +338,7 @@ public class VersionUpdateScript : MonoBehaviour
 
     public void OnDownLoadPeracentChanged(long currentSize, long totalSize)
     {
-		float peracent = (float)currentSize / (float)totalSize;
+		float peracent = (float)currentSize / totalSize;
         m_LoadingTipsInfo = string.Format("{0}：  {1}/{2}", CommonFunction.GetLanguageTextString("DOWNLOAD_RES"), Downloader.GetSizeStr(currentSize), Downloader.GetSizeStr(totalSize));
         m_ProgressPeracent = peracent;
     }

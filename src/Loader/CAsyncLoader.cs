@@ -103,7 +103,7 @@ namespace Loader
             UnityEngine.Object[] objs = Singleton<CResource>.Instance.GetAllAsset(resPath);
             if (objs != null)
             {
-                this.Callback(resPath, req, (UnityEngine.Object[])objs);
+                this.Callback(resPath, req, objs);
             }
             else
             {
@@ -135,7 +135,7 @@ namespace Loader
             UnityEngine.Object obj = Singleton<CResource>.Instance.GetAsset(resPath);
             if (obj != null)
             {
-                this.Callback(resPath, req, (UnityEngine.Object)obj);
+                this.Callback(resPath, req, obj);
             }
             else
             {
