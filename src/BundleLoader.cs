@@ -42,7 +42,7 @@ public class BundleLoader : System.IDisposable
 			
         if (LuaHelper.protoBundle == null)
         {
-            LuaHelper.protoBundle = load("proto.ab"); ;
+            LuaHelper.protoBundle = load("proto.ab");
         }
     }
 

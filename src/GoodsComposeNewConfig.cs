@@ -58,7 +58,6 @@ public class GoodsComposeNewConfig : ConfigBase
             {
                 string elementName = titles[j];
                 string elementValue = elements[j];
-                uint tmp = 0;
 
                 if (Utils.IsCommented(elementName, elementValue))
                 {

@@ -12,7 +12,7 @@ public static class LuaBinder
     /// suffix. It grows by one entry per new name and nothing here removes entries. Names that
     /// match no case are stored too, so they are never looked up again.
     /// </summary>
-    public static System.Collections.Generic.List<string> wrapList = new System.Collections.Generic.List<string>();
+    public static List<string> wrapList = new List<string>();
     /// <summary>
     /// Registers the wrapper for one type name on Lua state L. The name must be the wrapper class
     /// name without its trailing "Wrap". A null or already-seen name returns without touching L,
@@ -41,15 +41,12 @@ public static class LuaBinder
             // cases whose keys really end in "WrapWrap".
             type += "Wrap";
         }
-        // The reassignment leaves the suffixed name unchanged. The switch works on this copy.
-        string TypeFlag = (type);
-
         // Matching is exact and case-sensitive, ordinal string comparison. There is no default
         // branch, so a key with no matching case falls through and nothing is registered and
         // nothing is reported. The order of the cases has no effect on which one runs. Each case
         // calls exactly one static Register(L) and nothing else, so adding a type means adding one
         // case whose string equals the class name.
-        switch (TypeFlag)
+        switch (type)
         {
             case "ActiveConditionInfoWrap":
                 {

@@ -452,7 +452,6 @@ public class VersionUpdateManager : Singleton<VersionUpdateManager>
             CallChangeCheckingTipsState(false);
             //下载逻辑处理
             int respVersion = GlobalConst.ResVersion;
-            int fileNum = 0;
             for (int index = 0, count = m_NeedLoadResVerList.Count; index < count; index++)
             {
                 #region 下载更新列表
@@ -494,7 +493,6 @@ public class VersionUpdateManager : Singleton<VersionUpdateManager>
                     UpdateStep(UpdateStepType.ShowTipsMessage, TipsMessage.VersionUpdateFaildCheckCRCError);
                     return;
                 }
-                fileNum = 0;
                 if (!ExtractZip(downLoader.FilePath, m_PersistentDataPath + @"/"))
                 {
                     UpdateStep(UpdateStepType.ShowTipsMessage, TipsMessage.VersionUpdateFaildExtractZipError);
@@ -600,7 +598,7 @@ public class VersionUpdateManager : Singleton<VersionUpdateManager>
     private void CompletedFileHandler()
     {
         m_ZIPExtractfileCount++;
-        float percent = (float)m_ZIPExtractfileCount / (float)m_ZipIncludFileCount;
+        float percent = (float)m_ZIPExtractfileCount / m_ZipIncludFileCount;
         if (percent > 1f)
         {
             percent = 1;
@@ -784,7 +782,6 @@ public class VersionUpdateManager : Singleton<VersionUpdateManager>
                     //BigVer
                     int i = Ver.LastIndexOf(".");
                     BigVer = Ver.Substring(0, i);
-                    i++;
 
                     //LastVer
                     LastVer = Int32.Parse(strArray[2]);

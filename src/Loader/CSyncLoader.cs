@@ -26,7 +26,6 @@ namespace Loader
             AssetBundle ab = LoadBundle(resPath,out isAcInDependencies, tag);
             if (ab != null)
             {
-                string resName = CCommonPath.GetResName(resPath);
                 allobjs = ab.LoadAllAssets<T>();
                 if (allobjs != null)
                 {
@@ -137,7 +136,7 @@ namespace Loader
 
                 if (!isAcInDependencies)
                 {
-                    ab.Unload((!obj)?true:false);
+                    ab.Unload(!obj);
                 }
                 return (T)obj;
             }

@@ -571,9 +571,9 @@ namespace SDKManager
                 int now = 0;
                 DateTime nowDatetime = DateTime.Now;
 
-                // Whole seconds, wrapped at Int32.MaxValue as the second test expects. Within the
-                // relogin interval checkDelta is set past the 15-second threshold, so the next
-                // Update resets it.
+                // Whole seconds, wrapped at Int32.MaxValue as the second condition below expects.
+                // Within the relogin interval checkDelta is set past the 15-second threshold, so the
+                // next Update resets it.
                 now = (int)(nowDatetime.Ticks / TimeSpan.TicksPerSecond % Int32.MaxValue);
                 if ((now > enterBackgroundTime && now - enterBackgroundTime > backgroundReloginInterval)
                     || (now<enterBackgroundTime && now + Int32.MaxValue - enterBackgroundTime> backgroundReloginInterval )
