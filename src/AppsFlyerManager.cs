@@ -87,22 +87,22 @@ public class AppsFlyerManager : MonoSingleton<AppsFlyerManager>
     public void AFRecharge(string pid)
     {
         uint pay = (uint)GameSystem.Instance.VipPrivilegeConfig.GetRecharge(product_id);
-        uint b = (uint)GameSystem.Instance.VipPrivilegeConfig.GetCoupons(product_id);
+        uint coupons = (uint)GameSystem.Instance.VipPrivilegeConfig.GetCoupons(product_id);
         
-        if(pay == 0 || b == 0)
+        if(pay == 0 || coupons == 0)
         {
             foreach(var reward in Singleton<MainPlayer>.Instance.RechargeLimitedList)
             {
                 if(reward.ios_pid == product_id)
                 {
                     pay = (uint)reward.current_price;
-                    b = 0;
+                    coupons = 0;
                     break;
                 }
             }
         }
 
-        TrackingRevenue((pay / 100.0).ToString(), b.ToString(), pid);
+        TrackingRevenue((pay / 100.0).ToString(), coupons.ToString(), pid);
     }
     /// <summary>
     /// 类型 ： 等级提升 -  af_level_achieved
